@@ -1,0 +1,24 @@
+using System.Web;
+
+namespace Common {
+    public class Arr {
+        /// <summary>
+        /// 默认20个元素
+        /// </summary>
+        static public bool[] arrBool() {
+            return Arr.arrBool(20);
+        }
+        /// <summary>
+        /// Returns n elements, all false. A negative n throws.
+        /// </summary>
+        static public bool[] arrBool(int n) {
+            bool[] Arr = new bool[n];
+            for (int i = 0; i < Arr.Length; i++) {
+                Arr.SetValue(false, i);
+            }
+
+            return Arr;
+        }
+    }
+
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace WelraNo
+{
+    /// <summary>
+    /// Fills a table with the tags available on a photo list page.
+    /// </summary>
+    class PhotoList_Label_Show_tableLayoutPanel_Class
+    {
+
+        /// <summary>
+        /// Order matters. The layout must set up its columns first, then each loader appends its
+        /// own rows after the rows already added.
+        /// </summary>
+        internal void Load(TableLayoutPanel TLP)
+        {
+            new TableLayoutPanel_Class().Load_FourColumn(TLP);
+            new NodeLabel_tableLayoutPanel_Class().LabelList_Load(TLP);
+            new PhotoContentLabel_tableLayoutPanel_Class().LabelList_Load(TLP);
+            this.LabelList_Load(TLP);
+            TLP.Refresh();
+        }
+
+        /// <summary>
+        /// Each entry maps the tag text to {kind, description, parameter notes}. Every entry
+        /// appends one row, and RowCount - 1 is the index of that new row.
+        /// </summary>
+        internal void LabelList_Load(TableLayoutPanel TLP)
+        {
+            Dictionary<string, string[]> labelList = new Dictionary<string, string[]>();
+            // A duplicate key makes Dictionary.Add throw, so each tag text may appear only once.
+            labelList.Add("{$Photo_Number}", new string[] { "普通标签", "显示123……样式序号", "" });
+            foreach (KeyValuePair<string, string[]> p in labelList)
+            {
+                TLP.RowCount += 1;
+                TLP.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+                Label label = new Label();
+                label.Name = "PhotoListLabel_Show_tableLayoutPanel_label_0_" + (TLP.RowCount - 1);
+                label.Text = p.Value[1];
+                label.Width = 200;
+                label.Height = 30;
+                label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                TLP.Controls.Add(label, 0, TLP.RowCount - 1);
+                Label label2 = new Label();
+                label2.Name = "PhotoListLabel_Show_tableLayoutPanel_label_1_" + (TLP.RowCount - 1);
+                label2.Text = p.Value[0];
+                label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                LinkLabel pageContent = new LinkLabel();
+                pageContent.Name = "PhotoListLabel_Show_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
+                pageContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                TLP.Controls.Add(pageContent, 3, TLP.RowCount - 1);
+                pageContent.Height = 30;
+                pageContent.Width = 200;
+                pageContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                // Function tags get a "generate" link instead of a copyable tag. The content cell
+                // stays empty until a dialog fills it in.
+                if (p.Value[0] == "函数式标签")
+                {
+                    label2.ForeColor = System.Drawing.Color.Blue;
+                    LinkLabel b_product = new LinkLabel();
+                    b_product.Name = "PhotoListLabel_Show_tableLayoutPanel_label_2_" + (TLP.RowCount - 1);
+                    b_product.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                    b_product.Text = "生成";
+                    switch (p.Key)
+                    {
+                        // The case text must match the dictionary key exactly, or the default
+                        // branch disables the button.
+                        case "{$Photo_DefaultPicUrl(width,height)}":
+                            b_product.Tag = pageContent;
+                            b_product.Click += new EventHandler(this.Photo_DefaultPicUrl_LinkLabel_Click);
+                            break;
+                        default:
+                            b_product.Enabled = false;
+                            break;
+                    }
+                    TLP.Controls.Add(b_product, 2, TLP.RowCount - 1);
+                }
+                else
+                {
+                    pageContent.Text = p.Key;
+                    pageContent.Tag = p.Key;
+                    pageContent.Click += new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
+                }
+                TLP.Controls.Add(label2, 1, TLP.RowCount - 1);
+            }
+        }
+        /// <summary>
+        /// Tag holds the row's content LinkLabel, which derives from Label, so the cast succeeds.
+        /// </summary>
+        private void Photo_DefaultPicUrl_LinkLabel_Click(object sender, EventArgs e)
+        {
+            Label pageContent = (Label)((LinkLabel)sender).Tag;
+            // Removing the copy handler first means a repeated generate, or a dialog cancelled
+            // after an earlier success, never attaches it twice. Removing a handler that is not
+            // attached does nothing.
+            pageContent.Click -= new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
+
+            CommonForm.ShowPicSize ShowPicSize = new CommonForm.ShowPicSize();
+            ShowPicSize.PicName = "图片";
+            ShowPicSize.ShowDialog();
+            if (ShowPicSize.DialogResult == DialogResult.OK)
+            {
+                pageContent.Text = "{$Photo_DefaultPicUrl(" + ShowPicSize.width_str + "," + ShowPicSize.height_str + ")}";
+                pageContent.Tag = pageContent.Text;
+                pageContent.Click += new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
+            }
+        }
+        /// <summary>
+        /// Tag must already hold the tag string, so only cells given text and Tag together are
+        /// wired to this handler.
+        /// </summary>
+        private void PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click(object sender, System.EventArgs e)
+        {
+            Clipboard.SetText(((LinkLabel)sender).Tag.ToString());
+            MessageBox.Show("已复制");
+        }
+    }
+}
