@@ -83,9 +83,9 @@ namespace Common
                 switch (int.Parse(type))
                 {
                     case 1:
-                        return "星期" + new CultureInfo("zh-CN").DateTimeFormat.GetAbbreviatedDayName(DateTime.Now.DayOfWeek);
+                        return "星期" + new CultureInfo("zh-CN").DateTimeFormat.GetShortestDayName(DateTime.Now.DayOfWeek);
                     case 2:
-                        return "周" + new CultureInfo("zh-CN").DateTimeFormat.GetAbbreviatedDayName(DateTime.Now.DayOfWeek);
+                        return "周" + new CultureInfo("zh-CN").DateTimeFormat.GetShortestDayName(DateTime.Now.DayOfWeek);
                     case 3:
                         return ((int)DateTime.Now.DayOfWeek).ToString();
                     case 4:

@@ -287,12 +287,12 @@ namespace Common
             if (fi.Attributes == FileAttributes.Directory)
             {
 
-                NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyymmddhhMMss") + GetData.GetRndStr(3) + "_bak";
+                NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyyMMddHHmmss") + GetData.GetRndStr(3) + "_bak";
 
                 while (System.IO.Directory.Exists(NewFileFullName))
                 {
 
-                    NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyymmddhhMMss") + GetData.GetRndStr(3) + "_bak";
+                    NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyyMMddHHmmss") + GetData.GetRndStr(3) + "_bak";
 
                 }
 
@@ -303,12 +303,12 @@ namespace Common
             else
             {
 
-                NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyymmddhhMMss") + GetData.GetRndStr(3) + ".bak";
+                NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyyMMddHHmmss") + GetData.GetRndStr(3) + ".bak";
 
                 while (System.IO.File.Exists(NewFileFullName))
                 {
 
-                    NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyymmddhhMMss") + GetData.GetRndStr(3) + ".bak";
+                    NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyyMMddHHmmss") + GetData.GetRndStr(3) + ".bak";
 
                 }
 

@@ -27,13 +27,11 @@ namespace Common
             "身份证地区非法!"
         };
         /// <summary>
-        /// The region table is static but filled by the protected instance constructor. Until some
-        /// subclass instance is created it stays empty and every number fails the region check.
-        /// Creating a second instance would Add duplicate keys and throw.
+        /// The region table is filled once by the static constructor.
         /// </summary>
         protected static System.Collections.SortedList area = new SortedList();
 
-        protected IDCard_Class()
+        static IDCard_Class()
         {
             area.Add("11", "北京");
             area.Add("12", "天津");
@@ -131,18 +129,18 @@ namespace Common
 
                     #region 18位
 
-                    // The four-digit year selects the leap pattern, yet the regex itself only
-                    // accepts years 1900 to 1999.
+                    // The four-digit year selects the leap pattern; the regex accepts years 1900
+                    // to 2099.
                     if (MISC.IsPositiveInt(number.Substring(6, 4)))
                     {
                         if (int.Parse(number.Substring(6, 4)) % 400 == 0 || int.Parse(number.Substring(6, 4)) % 100 != 0 && int.Parse(number.Substring(6, 4)) % 4 == 0)
                         {
-                            strContent = @"^[1-9][0-9]{5}19[0-9]{2}((01|03|05|07|08|10|12)(0[1-9]|[1-2][0-9]|3[0-1])|"
+                            strContent = @"^[1-9][0-9]{5}(19|20)[0-9]{2}((01|03|05|07|08|10|12)(0[1-9]|[1-2][0-9]|3[0-1])|"
                                        + @"(04|06|09|11)(0[1-9]|[1-2][0-9]|30)|02(0[1-9]|[1-2][0-9]))[0-9]{3}[0-9Xx]$";
                         }
                         else
                         {
-                            strContent = @"^[1-9][0-9]{5}19[0-9]{2}((01|03|05|07|08|10|12)(0[1-9]|[1-2][0-9]|3[0-1])|"
+                            strContent = @"^[1-9][0-9]{5}(19|20)[0-9]{2}((01|03|05|07|08|10|12)(0[1-9]|[1-2][0-9]|3[0-1])|"
                                        + @"(04|06|09|11)(0[1-9]|[1-2][0-9]|30)|02(0[1-9]|1[0-9]|2[0-8]))[0-9]{3}[0-9Xx]$";
                         }
                         rg = new System.Text.RegularExpressions.Regex(strContent);
@@ -164,9 +162,8 @@ namespace Common
                             // 2 requires a final "X".
                             string strJYM = "10X98765432";
                             string id_jym = strJYM.Substring(iY, 1);
-                            // Only an uppercase X can match here, even though the regex also lets
-                            // a lowercase x through.
-                            if (id_jym == Charnumber[17].ToString())
+                            // A lowercase x counts as the uppercase X.
+                            if (id_jym == Charnumber[17].ToString().ToUpper())
                             {
                                 flag = true;
                             }

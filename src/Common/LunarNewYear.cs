@@ -29,9 +29,9 @@ namespace Common
         /// <returns></returns>
         public static string Get_LunarNewYear(int Year)
         {
-            // The year is parsed as January 1 of that year, which falls before the lunar new year,
-            // so the sign returned is usually that of the previous lunar year.
-            return Get_LunarNewYear(DateTime.ParseExact(Year.ToString(), "yyyy", null));
+            // March 1 falls after every lunar new year, so the sign is that of the lunar year
+            // starting in Year.
+            return Get_LunarNewYear(new DateTime(Year, 3, 1));
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace Common
                     return StringToMD5(str).ToLower();
                 case "MD5_32_U":
                     return StringToMD5(str).ToUpper();
-                case "sha1":
+                case "SHA1":
                     return FormsAuthentication.HashPasswordForStoringInConfigFile(str, "sha1").ToLower();
             }
             return StringToMD5(str);

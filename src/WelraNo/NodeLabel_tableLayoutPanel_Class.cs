@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using WelraNo.NodeLabel_tableLayoutPanel_ClassList;
 
 namespace WelraNo {
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using WelraNo.Common;
+using Common;
 
 namespace WelraNo.PhotoLabel
 {

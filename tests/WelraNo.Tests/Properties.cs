@@ -1,0 +1,4 @@
+using Xunit;
+
+// Windows Forms runs on one UI thread: no test runs beside another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
