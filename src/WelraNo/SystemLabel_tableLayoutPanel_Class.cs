@@ -370,7 +370,8 @@ namespace WelraNo
             // click would copy and show the message more than once. On cancel the label stays
             // unsubscribed until a later OK.
             label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
-            SystemLabel.ShowLogo SystemLabel_ShowLogo = new SystemLabel.ShowLogo();//打开新窗体
+            CommonForm.ShowPicSize SystemLabel_ShowLogo = new CommonForm.ShowPicSize();//打开新窗体
+            SystemLabel_ShowLogo.PicName = "LOGO";
             SystemLabel_ShowLogo.ShowDialog();//模式窗口
             if (SystemLabel_ShowLogo.DialogResult == DialogResult.OK)
             {
@@ -388,7 +389,8 @@ namespace WelraNo
             LinkLabel LinkLabel_0 = (LinkLabel)sender;
             Label label_0 = (Label)LinkLabel_0.Tag;
             label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
-            SystemLabel.ShowLogo SystemLabel_ShowLogo = new SystemLabel.ShowLogo();//打开新窗体
+            CommonForm.ShowPicSize SystemLabel_ShowLogo = new CommonForm.ShowPicSize();//打开新窗体
+            SystemLabel_ShowLogo.PicName = "LOGO";
             SystemLabel_ShowLogo.ShowDialog();//模式窗口
             if (SystemLabel_ShowLogo.DialogResult == DialogResult.OK)
             {
@@ -419,11 +421,11 @@ namespace WelraNo
             LinkLabel LinkLabel_0 = (LinkLabel)sender;
             Label label_0 = (Label)LinkLabel_0.Tag;
             label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
-            SystemLabel.ShowToday SystemLabel_ShowToday = new SystemLabel.ShowToday();//打开新窗体
+            CommonForm.ShowDateTimeType SystemLabel_ShowToday = new CommonForm.ShowDateTimeType();//打开新窗体
             SystemLabel_ShowToday.ShowDialog();//模式窗口
             if (SystemLabel_ShowToday.DialogResult == DialogResult.OK)
             {
-                label_0.Text = "{$ShowToday(" + SystemLabel_ShowToday.value + ")}";
+                label_0.Text = "{$ShowToday(" + SystemLabel_ShowToday.dateTimeType + ")}";
                 label_0.Tag = label_0.Text;
                 label_0.Click += new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             }
