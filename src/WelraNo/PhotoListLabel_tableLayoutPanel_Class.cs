@@ -76,9 +76,8 @@ namespace WelraNo
                 TLP.Controls.Add(linkLabel3, 3, TLP.RowCount - 1);
                 linkLabel3.Height = 60; linkLabel3.Text = "查看"; linkLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 LinkLabel linkLabel4 = new LinkLabel();
-                // This reuses the "_label_3_" prefix of linkLabel3, so both links in a row share
-                // one Name; a lookup by name finds only one of them.
-                linkLabel4.Name = "PhotoListLabel_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
+                // Named by its column, like linkLabel3, so a lookup by name finds each link.
+                linkLabel4.Name = "PhotoListLabel_tableLayoutPanel_label_4_" + (TLP.RowCount - 1);
                 linkLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 TLP.Controls.Add(linkLabel4, 4, TLP.RowCount - 1);
                 // linkLabel4 starts empty and has no click handler for function-style tags until a
