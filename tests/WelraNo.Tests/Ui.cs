@@ -56,6 +56,17 @@ namespace WelraNo.Tests
             return ((TableLayoutPanel)table).GetControlFromPosition(column, row);
         }
 
+        /// <summary>The row of a function tag (a 生成 link in column 2) by its description.</summary>
+        public static int Row(Control table, string description)
+        {
+            for (int row = 1; row < ((TableLayoutPanel)table).RowCount; row++)
+            {
+                Control make = Cell(table, 2, row);
+                if (Cell(table, 0, row).Text == description && make != null && make.Text == "生成") return row;
+            }
+            throw new ArgumentException(description);
+        }
+
         public static void Set(Form dialog, string name, string text)
         {
             Find(dialog, name).Text = text;
@@ -80,30 +91,30 @@ namespace WelraNo.Tests
         /// <summary>
         /// Clicks the control through its OnClick. Each dialog that opens gets the next answer in
         /// turn (an answer may press 生成 more than once); a dialog left without an answer is closed.
-        /// Returns the texts of the message boxes shown, which are closed.
+        /// Returns the texts of the message boxes shown, which are closed. Mono fires no timer
+        /// inside its own Tick, so message boxes have a timer of their own.
         /// </summary>
         public static List<string> Click(Control control, params Action<Form>[] answers)
         {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
             List<string> messages = new List<string>();
             Exception error = null;
-            bool busy = false;
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
+            using (System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer())
+            using (System.Windows.Forms.Timer dialogs = new System.Windows.Forms.Timer())
             {
-                timer.Interval = 50;
-                timer.Tick += (sender, e) =>
+                boxes.Interval = dialogs.Interval = 50;
+                boxes.Tick += (sender, e) =>
                 {
-                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                    if (top == null) return;
-                    FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text != null)
-                    {
-                        messages.Add((string)text.GetValue(top));
-                        top.Close();
-                        return;
-                    }
-                    if (busy) return;
-                    busy = true;
+                    Form top = Top();
+                    FieldInfo text = top == null ? null : top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text == null) return;
+                    messages.Add((string)text.GetValue(top));
+                    top.Close();
+                };
+                dialogs.Tick += (sender, e) =>
+                {
+                    Form top = Top();
+                    if (top == null || top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) != null) return;
                     try
                     {
                         if (queue.Count == 0) top.Close();
@@ -114,14 +125,19 @@ namespace WelraNo.Tests
                         error = e2;
                         top.Close();
                     }
-                    busy = false;
                 };
-                timer.Start();
+                boxes.Start();
+                dialogs.Start();
                 onClick.Invoke(control, new object[] { EventArgs.Empty });
             }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
             Assert.Empty(queue);
             return messages;
+        }
+
+        private static Form Top()
+        {
+            return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
         }
 
         /// <summary>Clicks a tag, expects 已复制, and returns what the clipboard then holds.</summary>
