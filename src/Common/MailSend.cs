@@ -46,9 +46,10 @@ namespace Common
   
 
       // Host, SSL and credentials must all be set before Send, which blocks until the server
-      // answers and throws SmtpException if delivery fails.
+      // answers and throws SmtpException if delivery fails. Host and port come from the
+      // system.net/mailSettings/smtp/network setting, and smtp.hotmail.com where none is set.
       SmtpClient client = new SmtpClient();
-      client.Host = "smtp.hotmail.com";
+      client.Host = string.IsNullOrEmpty(client.Host) ? "smtp.hotmail.com" : client.Host;
       client.UseDefaultCredentials = false;
       client.EnableSsl=true;
       client.Credentials = new NetworkCredential("YOUR_SMTP_USER", "YOUR_SMTP_PASSWORD");
