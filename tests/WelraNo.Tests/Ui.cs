@@ -106,15 +106,14 @@ namespace WelraNo.Tests
                 boxes.Tick += (sender, e) =>
                 {
                     Form top = Top();
-                    FieldInfo text = top == null ? null : top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text == null) return;
-                    messages.Add((string)text.GetValue(top));
+                    if (top == null || MessageText(top) == null) return;
+                    messages.Add(MessageText(top));
                     top.Close();
                 };
                 dialogs.Tick += (sender, e) =>
                 {
                     Form top = Top();
-                    if (top == null || top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) != null) return;
+                    if (top == null || MessageText(top) != null) return;
                     try
                     {
                         if (queue.Count == 0) top.Close();
@@ -138,6 +137,13 @@ namespace WelraNo.Tests
         private static Form Top()
         {
             return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+        }
+
+        /// <summary>The text of a message box (Mono's MessageBoxForm), or null for any other form.</summary>
+        private static string MessageText(Form form)
+        {
+            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text == null ? null : (string)text.GetValue(form);
         }
 
         /// <summary>Clicks a tag, expects 已复制, and returns what the clipboard then holds.</summary>
