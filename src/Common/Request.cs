@@ -139,7 +139,7 @@ namespace Common {
             string Today = DateTime.Now.ToString("yyyyMMdd");
             string strAppend = MISC.left(StrToMD5.StringToMD5(Today), 5);
             HttpServerUtility Server = HttpContext.Current.Server;
-            string FilePath = Server.MapPath("Log/log_" + Today + "_" + strAppend + ".log");
+            string FilePath = Server.MapPath("~/Log/log_" + Today + "_" + strAppend + ".log");
             if (!File.Exists(FilePath)) {
                 StreamWriter sw = File.CreateText(FilePath);
                 sw.Flush();

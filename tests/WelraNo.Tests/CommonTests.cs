@@ -168,6 +168,7 @@ namespace WelraNo.Tests
         {
             Assert.True(ReplaceChar.ChkBadChar("1 OR 1=1"));
             Assert.True(ReplaceChar.ChkBadChar("a'b"));
+            Assert.True(ReplaceChar.ChkBadChar("SiteName"));
             Assert.False(ReplaceChar.ChkBadChar("hello"));
             Assert.False(ReplaceChar.ChkBadChar(""));
             Assert.False(ReplaceChar.ChkBadChar(null));

@@ -30,14 +30,23 @@ namespace WelraNo.Tests
             return new[] { GetUrl.getUrl(), GetIP.GetTrueIP(), Request.LogFile() };
         }
 
+        /// <summary>
+        /// SimpleWorkerRequest takes what follows the page's first '/' as path info, so the paths
+        /// are given here to let the page stand in a subfolder.
+        /// </summary>
         private class ForwardedRequest : SimpleWorkerRequest
         {
+            private readonly string page;
             private readonly string forwardedFor;
 
             public ForwardedRequest(string page, string query, string forwardedFor) : base(page, query, new StringWriter())
             {
+                this.page = page;
                 this.forwardedFor = forwardedFor;
             }
+
+            public override string GetFilePath() { return "/" + page; }
+            public override string GetRawUrl() { return "/" + page + "?" + GetQueryString(); }
 
             public override string[][] GetUnknownRequestHeaders()
             {
@@ -65,8 +74,8 @@ namespace WelraNo.Tests
             }
             AspNetRequest host = (AspNetRequest)ApplicationHost.CreateApplicationHost(typeof(AspNetRequest), "/", site);
 
-            string[] plain = host.Run("Default.aspx", "a=1&b=%E4%B8%AD", null);
-            Assert.Equal("http://127.0.0.1/Default.aspx?a=1&b=%E4%B8%AD", plain[0]);
+            string[] plain = host.Run("news/list.aspx", "a=1&b=%E4%B8%AD", null);
+            Assert.Equal("http://127.0.0.1/news/list.aspx?a=1&b=%E4%B8%AD", plain[0]);
             Assert.Equal("127.0.0.1", plain[1]);
             string today = DateTime.Now.ToString("yyyyMMdd");
             string log = Path.Combine(site, "Log", "log_" + today + "_" + Md5(today).Substring(0, 5) + ".log");
