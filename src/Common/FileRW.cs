@@ -24,13 +24,13 @@ namespace Common
         public static void DeleteFile(string file)
         {
 
-            // Deletes a file, or a directory together with its contents, depending on the
-            // attribute check below.
+            // Deletes a file, or a directory together with its contents, depending on whether
+            // the path is a directory.
             System.IO.FileInfo fi = new FileInfo(file);
 
             /* 属性值查询 */
 
-            if (fi.Attributes == FileAttributes.Directory)
+            if (System.IO.Directory.Exists(file))
             {
 
                 System.IO.Directory.Delete(file, true);
@@ -221,7 +221,7 @@ namespace Common
 
             /* 属性值查询 */
 
-            if (fi.Attributes == FileAttributes.Directory)
+            if (System.IO.Directory.Exists(OldName))
             {
 
                 NewFileFullName = fi.DirectoryName + @"\" + NewName;
@@ -284,7 +284,7 @@ namespace Common
 
             string NewFileFullName = "";
 
-            if (fi.Attributes == FileAttributes.Directory)
+            if (System.IO.Directory.Exists(OldName))
             {
 
                 NewFileFullName = fi.DirectoryName + @"\" + fi.Name + @"_" + DateTime.Now.ToString("yyyyMMddHHmmss") + GetData.GetRndStr(3) + "_bak";
@@ -334,7 +334,7 @@ namespace Common
 
             /* 属性值查询 */
 
-            if (fi.Attributes == FileAttributes.Directory)
+            if (System.IO.Directory.Exists(FileName))
             {
 
                 newFileName = fi.DirectoryName + @"\" + fi.Name + " - 副本";

@@ -8,14 +8,22 @@ namespace Common
     {
         /// <summary>
         /// 获取用户IP(适配CDN)
+        /// X-Forwarded-For is used only when the request comes from this machine or from an address
+        /// listed, comma separated, in the appSettings key TrustedProxies (such as a CDN's); its
+        /// last address, the one that proxy added, is returned.
         /// </summary>
         /// <returns>IP</returns>
         public static string GetTrueIP()
         {
             string strIP = HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"];
-            if (strIP == null || strIP == "")
+            string strProxy = HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"];
+            if (strIP == null || strIP == "" || !(HttpContext.Current.Request.IsLocal || Array.IndexOf((System.Web.Configuration.WebConfigurationManager.AppSettings["TrustedProxies"] ?? "").Split(','), strProxy) >= 0))
             {
                 strIP = HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"];
+            }
+            else
+            {
+                strIP = strIP.Substring(strIP.LastIndexOf(',') + 1).Trim();
             }
             return strIP;
         }
@@ -25,10 +33,12 @@ namespace Common
 
         public static Encoding GetType(string FILE_NAME)
         {
-            FileStream fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read);
-            Encoding r = GetType(fs);
-            fs.Close();
-            return r;
+            using (FileStream fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read))
+            {
+                Encoding r = GetType(fs);
+                fs.Close();
+                return r;
+            }
         }
         /// <summary> 
         /// 通过给定的文件流，判断文件的编码类型 

@@ -74,10 +74,10 @@ namespace Common
         {
             bool flag = false;
 
-            // Inputs shorter than 2 characters throw here. A null input throws
+            // Inputs shorter than 2 characters return false. A null input throws
             // NullReferenceException. SortedList returns null for a missing key, so an unknown
             // prefix returns false.
-            if (area[number.Substring(0, 2)] == null)
+            if (number.Length < 2 || area[number.Substring(0, 2)] == null)
             {
                 return false;
             }

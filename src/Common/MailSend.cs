@@ -54,7 +54,15 @@ namespace Common
       client.EnableSsl=true;
       client.Credentials = new NetworkCredential("YOUR_SMTP_USER", "YOUR_SMTP_PASSWORD");
       client.DeliveryMethod = SmtpDeliveryMethod.Network;
-      client.Send(message);
+      try
+      {
+        client.Send(message);
+      }
+      finally
+      {
+        client.Dispose();
+        message.Dispose();
+      }
 
     }
   }

@@ -12,7 +12,7 @@ namespace Common
         protected static string[] strBadChar = new string[] { "+", "'", "%", "^", "&", "?", "(", ")", "<", ">", "[", "]", "{", "}", "/", "\\", ";", ":", "\"", "\0", "--" };
 
         //有特殊字符返回True
-        protected static string SQLBadChar = ".*(and|exec|insert|select|delete|update|count|or|%|:|'|\"|chr|mid|master|truncate|char|declare|sitename|net user|xp_cmdshell|/add|exec master.dbo.xp_cmdshell|net localgroup administrators).*";
+        protected static string SQLBadChar = ".*(\\b(and|exec|insert|select|delete|update|count|or|chr|mid|master|truncate|char|declare|sitename|net user|xp_cmdshell|exec master.dbo.xp_cmdshell|net localgroup administrators)\\b|%|:|'|\"|/add).*";
 
         /// <summary>
         /// 检测是否有害的sql

@@ -24,11 +24,12 @@ namespace Common {
             System.Net.HttpWebRequest Http = (HttpWebRequest)WebRequest.Create(Url);
             try {
                 Http.Method = "GET";
-                HttpWebResponse WebResp = (HttpWebResponse)Http.GetResponse();
-                Stream Stream = WebResp.GetResponseStream();
-                StreamReader Reader = new StreamReader(Stream, encoding);
-                s = Reader.ReadToEnd();
-                Reader.Close();
+                using (HttpWebResponse WebResp = (HttpWebResponse)Http.GetResponse()) {
+                    Stream Stream = WebResp.GetResponseStream();
+                    StreamReader Reader = new StreamReader(Stream, encoding);
+                    s = Reader.ReadToEnd();
+                    Reader.Close();
+                }
             } catch (Exception e) {
                 s = e.Message.ToString();
                 string CurentUrl = "";
@@ -93,15 +94,17 @@ namespace Common {
                 // ContentLength must equal the encoded byte count, not the string length. For
                 // multibyte text the two differ.
                 Http.ContentLength = bays.Length;
-                Stream sendstream = Http.GetRequestStream();
-                sendstream.Write(bays, 0, bays.Length);
-                sendstream.Close();
-                sendstream.Dispose();
-                HttpWebResponse WebResp = (HttpWebResponse)Http.GetResponse();
-                StreamReader remoteStream = new StreamReader(WebResp.GetResponseStream(), encoding);
-                s = remoteStream.ReadToEnd().ToString();
-                remoteStream.Close();
-                remoteStream.Dispose();
+                using (Stream sendstream = Http.GetRequestStream()) {
+                    sendstream.Write(bays, 0, bays.Length);
+                    sendstream.Close();
+                    sendstream.Dispose();
+                }
+                using (HttpWebResponse WebResp = (HttpWebResponse)Http.GetResponse()) {
+                    StreamReader remoteStream = new StreamReader(WebResp.GetResponseStream(), encoding);
+                    s = remoteStream.ReadToEnd().ToString();
+                    remoteStream.Close();
+                    remoteStream.Dispose();
+                }
             } catch (Exception e) {
                 s = e.Message.ToString();
                 string CurentUrl = "";

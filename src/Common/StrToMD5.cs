@@ -36,9 +36,9 @@ namespace Common
             switch (strFormat.ToUpper())
             {
                 case "MD5_16_L":
-                    return StringToMD5(str).Substring(9, 16).ToLower();
+                    return StringToMD5(str).Substring(8, 16).ToLower();
                 case "MD5_16_U":
-                    return StringToMD5(str).Substring(9, 16).ToUpper();
+                    return StringToMD5(str).Substring(8, 16).ToUpper();
                 case "MD5_32_L":
                     return StringToMD5(str).ToLower();
                 case "MD5_32_U":

@@ -123,6 +123,9 @@ namespace WelraNo.Tests
             Assert.False(File.Exists(At("src/1.txt")));
             FileRW.DeleteFile(At("src/sub"));
             Assert.False(Directory.Exists(At("src/sub")));
+            FileRW.CreateDirectory(At("src/.hidden"));
+            FileRW.DeleteFile(At("src/.hidden"));
+            Assert.False(Directory.Exists(At("src/.hidden")));
             FileRW.DeleteDirectory(At("dst"));
             Assert.False(FileRW.ExistsDirectory(At("dst")));
         }
@@ -142,6 +145,8 @@ namespace WelraNo.Tests
         [InlineData("1101051949123100", false)]
         [InlineData("11010519a912310021", false)]
         [InlineData("991051194912310021", false)]
+        [InlineData("", false)]
+        [InlineData("1", false)]
         public void CheckIDCard(string number, bool valid)
         {
             Assert.Equal(valid, IDCard_Class.CheckIDCard(number));
@@ -155,6 +160,7 @@ namespace WelraNo.Tests
         {
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", StrToMD5.StringToMD5("abc"));
             Assert.Equal("900150983CD24FB0D6963F7D28E17F72", StrToMD5.StringToMD5("abc", "md5_32_u"));
+            Assert.Equal("3cd24fb0d6963f7d", StrToMD5.StringToMD5("abc", "md5_16_l"));
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", StrToMD5.StringToMD5("abc", "other"));
             Assert.Equal("a9993e364706816aba3e25717850c26c9cd0d89d", StrToMD5.StringToMD5("abc", "sha1"));
             Assert.Equal("1633F0CF1D8ED5E96E5A0291D221B73ED5EE23AB", StrToMD5.Encryption("abc"));
@@ -170,6 +176,7 @@ namespace WelraNo.Tests
             Assert.True(ReplaceChar.ChkBadChar("a'b"));
             Assert.True(ReplaceChar.ChkBadChar("SiteName"));
             Assert.False(ReplaceChar.ChkBadChar("hello"));
+            Assert.False(ReplaceChar.ChkBadChar("hello world, standard order"));
             Assert.False(ReplaceChar.ChkBadChar(""));
             Assert.False(ReplaceChar.ChkBadChar(null));
             Assert.Equal("abc@@", ReplaceChar.ReplaceBadChar("a'(b)--c;@@@@"));

@@ -22,9 +22,9 @@ namespace WelraNo.Tests
     /// </summary>
     public class AspNetRequest : MarshalByRefObject
     {
-        public string[] Run(string page, string query, string forwardedFor)
+        public string[] Run(string page, string query, string forwardedFor, string remote = null)
         {
-            HttpContext.Current = new HttpContext(new ForwardedRequest(page, query, forwardedFor));
+            HttpContext.Current = new HttpContext(new ForwardedRequest(page, query, forwardedFor, remote));
             Request.WriteLog("第一行");
             Request.WriteLog("第二行");
             return new[] { GetUrl.getUrl(), GetIP.GetTrueIP(), Request.LogFile() };
@@ -38,12 +38,16 @@ namespace WelraNo.Tests
         {
             private readonly string page;
             private readonly string forwardedFor;
+            private readonly string remote;
 
-            public ForwardedRequest(string page, string query, string forwardedFor) : base(page, query, new StringWriter())
+            public ForwardedRequest(string page, string query, string forwardedFor, string remote) : base(page, query, new StringWriter())
             {
                 this.page = page;
                 this.forwardedFor = forwardedFor;
+                this.remote = remote;
             }
+
+            public override string GetRemoteAddress() { return remote ?? base.GetRemoteAddress(); }
 
             public override string GetFilePath() { return "/" + page; }
             public override string GetRawUrl() { return "/" + page + "?" + GetQueryString(); }
@@ -68,6 +72,7 @@ namespace WelraNo.Tests
             string site = Path.Combine(Path.GetTempPath(), "site_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(site, "bin"));
             Directory.CreateDirectory(Path.Combine(site, "Log"));
+            File.WriteAllText(Path.Combine(site, "web.config"), "<configuration><appSettings><add key=\"TrustedProxies\" value=\"192.0.2.7\" /></appSettings></configuration>");
             foreach (Type type in new[] { typeof(AspNetRequest), typeof(Request), typeof(FactAttribute) })
             {
                 File.Copy(type.Assembly.Location, Path.Combine(site, "bin", Path.GetFileName(type.Assembly.Location)));
@@ -86,6 +91,8 @@ namespace WelraNo.Tests
             Assert.EndsWith(":第二行", lines[1]);
 
             Assert.Equal("203.0.113.9", host.Run("Default.aspx", "", "203.0.113.9")[1]);
+            Assert.Equal("192.0.2.8", host.Run("Default.aspx", "", "203.0.113.9", "192.0.2.8")[1]);
+            Assert.Equal("203.0.113.9", host.Run("Default.aspx", "", "198.51.100.1, 203.0.113.9", "192.0.2.7")[1]);
             Directory.Delete(site, true);
         }
 
