@@ -130,45 +130,48 @@ namespace WelraNo
         private void Article_DefaultPicUrlLabel_Click(object sender, EventArgs e)
         {
             Label LabelNameLabel = (Label)((LinkLabel)sender).Tag;
-            LabelNameLabel.Click -= new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
             CommonForm.ShowPicSize showPicSize = new CommonForm.ShowPicSize();
             showPicSize.ShowDialog();
             if (showPicSize.DialogResult == DialogResult.OK)
             {
+                LabelNameLabel.Click -= new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
                 LabelNameLabel.Text = "{$Article_DefaultPicUrl(" + showPicSize.width_str + "," + showPicSize.height_str + ")}";
                 LabelNameLabel.Tag = LabelNameLabel.Text;
                 LabelNameLabel.Click += new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
             }
+            showPicSize.Dispose();
            
         }
         //函数式标签输出时间
         private void Article_UpdateTimeLabel_Click(object sender, EventArgs e)
         {
             Label LabelNameLabel = (Label)((LinkLabel)sender).Tag;
-            LabelNameLabel.Click -= new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
             CommonForm.ShowDateTimeType showDateTimeType = new CommonForm.ShowDateTimeType();
             showDateTimeType.ShowDialog();
             if (showDateTimeType.DialogResult == DialogResult.OK)
             {
+                LabelNameLabel.Click -= new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
                 LabelNameLabel.Text = "{$Article_UpdateTime(" + showDateTimeType.dateTimeType + ")}";
                 LabelNameLabel.Tag = LabelNameLabel.Text;
                 LabelNameLabel.Click += new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
             }
+            showDateTimeType.Dispose();
            
         }
         //函数式标签输出时间
         private void Article_AddTimeLabel_Click(object sender, EventArgs e)
         {
             Label LabelNameLabel = (Label)((LinkLabel)sender).Tag;
-            LabelNameLabel.Click -= new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
             CommonForm.ShowDateTimeType showDateTimeType = new CommonForm.ShowDateTimeType();
             showDateTimeType.ShowDialog();
             if (showDateTimeType.DialogResult == DialogResult.OK)
             {
+                LabelNameLabel.Click -= new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
                 LabelNameLabel.Text = "{$Article_AddTime(" + showDateTimeType.dateTimeType + ")}";
                 LabelNameLabel.Tag = LabelNameLabel.Text;
                 LabelNameLabel.Click += new System.EventHandler(ArticleContentLabel_tableLayoutPanel_label_3_i_Click);
             }
+            showDateTimeType.Dispose();
            
         }
         private void ArticleContentLabel_tableLayoutPanel_label_3_i_Click(object sender, EventArgs e)

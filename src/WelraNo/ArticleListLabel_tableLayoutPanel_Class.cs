@@ -93,15 +93,16 @@ namespace WelraNo
         {
             ArticleLabel.ArticleList_Label_Show articleList_Label_Show_Form = new ArticleLabel.ArticleList_Label_Show();
             articleList_Label_Show_Form.ShowDialog();
+            articleList_Label_Show_Form.Dispose();
         }
         private void ArticleList_LinkLabel_Click(object sender, System.EventArgs e)
         {
             Label label_4_i = ((Label)(((LinkLabel)sender).Tag));
-            label_4_i.Click -= this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
             PhotoList articleList_form = new PhotoLabel.PhotoList();
             articleList_form.ShowDialog();
             if (articleList_form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
+                label_4_i.Click -= this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
                 label_4_i.Text = "【ArticleList(" + articleList_form.iNodeID + "," + articleList_form.IncludeChild
                     + "," + articleList_form.iSpecialID + "," + articleList_form.ItemNum + "," + articleList_form.IsHot
                     + "," + articleList_form.IsElite + "," + articleList_form.DateNum + "," + articleList_form.OrderType
@@ -110,15 +111,16 @@ namespace WelraNo
                 label_4_i.Tag = label_4_i.Text;
                 label_4_i.Click += this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
             }
+            articleList_form.Dispose();
         }
         private void GetPicArticle_LinkLabel_Click(object sender, System.EventArgs e)
         {
             Label label_4_i = ((Label)(((LinkLabel)sender).Tag));
-            label_4_i.Click -= this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
             GetPicArticle getPicArticle_Form = new GetPicArticle();
             getPicArticle_Form.ShowDialog();
             if (getPicArticle_Form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
+                label_4_i.Click -= this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
                 label_4_i.Text = "{$GetPicArticle(" + getPicArticle_Form.iNodeID + "," + getPicArticle_Form.IncludeChild + "," + getPicArticle_Form.iSpecialID
                     + "," + getPicArticle_Form.ItemNum + "," + getPicArticle_Form.IsHot + "," + getPicArticle_Form.IsElite + "," + getPicArticle_Form.DateNum + ","
                     + getPicArticle_Form.OrderType + "," + getPicArticle_Form.ShowType + "," + getPicArticle_Form.ImgWidth + "," + getPicArticle_Form.ImgHeight + "," + getPicArticle_Form.TitleLen + ","
@@ -127,15 +129,16 @@ namespace WelraNo
                 label_4_i.Tag = label_4_i.Text;
                 label_4_i.Click += this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
             }
+            getPicArticle_Form.Dispose();
         }
         private void GetArticleList_LinkLabel_Click(object sender, System.EventArgs e)
         {
             Label label_4_i = ((Label)(((LinkLabel)sender).Tag));
-            label_4_i.Click -= this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
             GetArticleList getArticleList_Form = new GetArticleList();
             getArticleList_Form.ShowDialog();
             if (getArticleList_Form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
+                label_4_i.Click -= this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
                 label_4_i.Text = "{$GetArticleList(" + getArticleList_Form.iNodeID + "," + getArticleList_Form.IncludeChild + "," + getArticleList_Form.iSpecialID + "," + getArticleList_Form.ItemNum + ","
                     + getArticleList_Form.UrlType + "," + getArticleList_Form.IsHot + "," + getArticleList_Form.IsElite + "," + getArticleList_Form.DateNum + "," + getArticleList_Form.OrderType + ","
                     + getArticleList_Form.ShowType + "," + getArticleList_Form.TitleLen + "," + getArticleList_Form.ContentLen + "," + getArticleList_Form.ShowNodeName + ","
@@ -148,15 +151,16 @@ namespace WelraNo
                 label_4_i.Tag = label_4_i.Text;
                 label_4_i.Click += this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
             }
+            getArticleList_Form.Dispose();
         }
         private void GetSlidePicArticle_LinkLabel_Click(object sender, System.EventArgs e)
         {
             Label label_4_i = ((Label)(((LinkLabel)sender).Tag));
-            label_4_i.Click -= this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
             GetSlidePicArticle getSlidePicArticle_Form = new GetSlidePicArticle();
             getSlidePicArticle_Form.ShowDialog();
             if (getSlidePicArticle_Form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
+                label_4_i.Click -= this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
                 label_4_i.Text = "{$GetSlidePicArticle(" + getSlidePicArticle_Form.iNodeID + "," + getSlidePicArticle_Form.IncludeChild + "," + getSlidePicArticle_Form.iSpecialID
                     + "," + getSlidePicArticle_Form.ItemNum + "," + getSlidePicArticle_Form.UrlType + "," + getSlidePicArticle_Form.IsHot + "," + getSlidePicArticle_Form.IsElite
                     + "," + getSlidePicArticle_Form.DateNum + "," + getSlidePicArticle_Form.OrderType + "," + getSlidePicArticle_Form.ImgWidth + "," + getSlidePicArticle_Form.ImgHeight
@@ -165,6 +169,7 @@ namespace WelraNo
                 label_4_i.Tag = label_4_i.Text;
                 label_4_i.Click += this.ArticleListLabel_tableLayoutPanel_label_4_i_Click;
             }
+            getSlidePicArticle_Form.Dispose();
         }
         private void ArticleListLabel_tableLayoutPanel_label_4_i_Click(object sender, System.EventArgs e)
         {

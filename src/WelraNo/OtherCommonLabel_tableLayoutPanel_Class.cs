@@ -138,14 +138,14 @@ namespace WelraNo
         private void ShowNodeList_LinkLabel_Click(object sender, EventArgs e)
         {
             Label pageContent = (Label)((LinkLabel)sender).Tag;
-            // Detached while the dialog is open and attached again only on OK. This keeps exactly
-            // one copy handler on the cell across repeated generates.
-            pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+            // Detached and attached again only on OK. This keeps exactly one copy handler on the
+            // cell across repeated generates, and a cancel leaves the cell as it was.
 
             OtherCommonLabel.ShowNodeList ShowNodeList = new OtherCommonLabel.ShowNodeList();
             ShowNodeList.ShowDialog();
             if (ShowNodeList.DialogResult == DialogResult.OK)
             {
+                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 // The flag is written in lowercase as "true" or "false" rather than bool's own
                 // "True" or "False". With empty CSS values the tag ends in ",,)}" or ",)}".
                 pageContent.Text = "{$ShowNodeList(" + ShowNodeList.theNodeID + "," + ShowNodeList.ItemNum + "," +
@@ -155,16 +155,17 @@ namespace WelraNo
                 pageContent.Tag = pageContent.Text;
                 pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
+            ShowNodeList.Dispose();
         }
         private void ShowChildNode_LinkLabel_Click(object sender, EventArgs e)
         {
             Label pageContent = (Label)((LinkLabel)sender).Tag;
-            pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
 
             OtherCommonLabel.ShowChildNode ShowChildNode = new OtherCommonLabel.ShowChildNode();
             ShowChildNode.ShowDialog();
             if (ShowChildNode.DialogResult == DialogResult.OK)
             {
+                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 // The argument order differs from ShowNodeList: Cols is fifth, and there is no
                 // Depth.
                 pageContent.Text = "{$ShowChildNode(" + ShowChildNode.theNodeID + "," + ShowChildNode.ItemNum + "," +
@@ -174,53 +175,57 @@ namespace WelraNo
                 pageContent.Tag = pageContent.Text;
                 pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
+            ShowChildNode.Dispose();
         }
 
         private void ShowNodesInfo_LinkLabel_Click(object sender, EventArgs e)
         {
             Label pageContent = (Label)((LinkLabel)sender).Tag;
-            pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
 
             OtherCommonLabel.ShowNodesInfo ShowNodesInfo = new OtherCommonLabel.ShowNodesInfo();
             ShowNodesInfo.ShowDialog();
             if (ShowNodesInfo.DialogResult == DialogResult.OK)
             {
+                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 // Only the ID is substituted. The placeholder body and the closing marker are
                 // copied as they stand.
                 pageContent.Text = "【ShowNodesInfo(" + ShowNodesInfo.iNodeID + ")】自定义内容【/ShowNodesInfo】";
                 pageContent.Tag = pageContent.Text;
                 pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
+            ShowNodesInfo.Dispose();
         }
 
         private void ShowArticle_LinkLabel_Click(object sender, EventArgs e)
         {
             Label pageContent = (Label)((LinkLabel)sender).Tag;
-            pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
 
             OtherCommonLabel.ShowArticle ShowArticle = new OtherCommonLabel.ShowArticle();
             ShowArticle.ShowDialog();
             if (ShowArticle.DialogResult == DialogResult.OK)
             {
+                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 pageContent.Text = "【ShowArticle(" + ShowArticle.iArticleID + ")】自定义内容【/ShowArticle】";
                 pageContent.Tag = pageContent.Text;
                 pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
+            ShowArticle.Dispose();
         }
 
         private void ShowPhoto_LinkLabel_Click(object sender, EventArgs e)
         {
             Label pageContent = (Label)((LinkLabel)sender).Tag;
-            pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
 
             OtherCommonLabel.ShowPhoto ShowPhoto = new OtherCommonLabel.ShowPhoto();
             ShowPhoto.ShowDialog();
             if (ShowPhoto.DialogResult == DialogResult.OK)
             {
+                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 pageContent.Text = "【ShowPhoto(" + ShowPhoto.iPhotoID + ")】自定义内容【/ShowPhoto】";
                 pageContent.Tag = pageContent.Text;
                 pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
+            ShowPhoto.Dispose();
         }
 
         /// <summary>
@@ -230,17 +235,20 @@ namespace WelraNo
         {
             NodeLabel.ShowNodesInfo_Label_Show show = new NodeLabel.ShowNodesInfo_Label_Show();
             show.ShowDialog();
+            show.Dispose();
         }
         private void ShowArticle_Label_Show_Click(object sender, EventArgs e)
         {
             ArticleLabel.ShowArticle_Label_Show show = new ArticleLabel.ShowArticle_Label_Show();
             show.ShowDialog();
+            show.Dispose();
         }
 
         private void ShowPhoto_Label_Show_Click(object sender, EventArgs e)
         {
             PhotoLabel.ShowPhoto_Label_Show show = new PhotoLabel.ShowPhoto_Label_Show();
             show.ShowDialog();
+            show.Dispose();
         }
 
         /// <summary>

@@ -157,51 +157,54 @@ namespace WelraNo
             // Tag holds the column-3 LinkLabel; it is cast to its base Label type, which is enough
             // for setting Text and Click.
             Label label_3 = (Label)((LinkLabel)sender).Tag;
-            // The copy handler is removed before the dialog opens and added back only on OK.
-            // Repeated generations therefore never attach it twice, which would copy and show the
-            // message twice per click. After a cancel the link has no handler until the next OK.
-            label_3.Click -= PhotoContentLabel_tableLayoutPanel_label_3_i_Click;
+            // The copy handler is removed and added back only on OK. Repeated generations
+            // therefore never attach it twice, which would copy and show the message twice per
+            // click. After a cancel the link keeps its tag and its handler.
             CommonForm.ShowPicSize form = new CommonForm.ShowPicSize();
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
+                label_3.Click -= PhotoContentLabel_tableLayoutPanel_label_3_i_Click;
                 label_3.Text = "{$Photo_Thumb_Url(" + form.width_str + "," + form.height_str + ")}";
                 // The copy handler reads Tag, not Text, so Tag must be updated to the built tag,
                 // e.g. "{$Photo_Thumb_Url(120,90)}".
                 label_3.Tag = label_3.Text;
                 label_3.Click += new EventHandler(PhotoContentLabel_tableLayoutPanel_label_3_i_Click);
             }
+            form.Dispose();
         }
 
         private void Photo_UpdateTimeLabel_Click(object sender, EventArgs e)
         {
             Label label_3 = (Label)((LinkLabel)sender).Tag;
-            label_3.Click -= PhotoContentLabel_tableLayoutPanel_label_3_i_Click;
             CommonForm.ShowDateTimeType form = new CommonForm.ShowDateTimeType();
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
+                label_3.Click -= PhotoContentLabel_tableLayoutPanel_label_3_i_Click;
                 // dateTimeType is placed into the tag as is, e.g. 3 gives
                 // "{$Photo_UpdateTime(3)}"; the tag's help text lists 1 to 10.
                 label_3.Text = "{$Photo_UpdateTime(" + form.dateTimeType + ")}";
                 label_3.Tag = label_3.Text;
                 label_3.Click += new EventHandler(PhotoContentLabel_tableLayoutPanel_label_3_i_Click);
             }
+            form.Dispose();
         }
 
         private void Photo_AddTimeLabel_Click(object sender, EventArgs e)
         {
             Label label_3 = (Label)((LinkLabel)sender).Tag;
-            label_3.Click -= PhotoContentLabel_tableLayoutPanel_label_3_i_Click;
             CommonForm.ShowDateTimeType form = new CommonForm.ShowDateTimeType();
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
+                label_3.Click -= PhotoContentLabel_tableLayoutPanel_label_3_i_Click;
                 // Same as the update-time tag, but the result reads "{$Photo_AddTime(n)}".
                 label_3.Text = "{$Photo_AddTime(" + form.dateTimeType + ")}";
                 label_3.Tag = label_3.Text;
                 label_3.Click += new EventHandler(PhotoContentLabel_tableLayoutPanel_label_3_i_Click);
             }
+            form.Dispose();
         }
 
         private void PhotoContentLabel_tableLayoutPanel_label_3_i_Click(object sender, EventArgs e)

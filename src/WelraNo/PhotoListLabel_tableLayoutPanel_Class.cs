@@ -48,7 +48,7 @@ namespace WelraNo
             LabelList_dict.Add("{$GetPhotoList(参数列表)}", new string[] { "函数式标签", "以列表形式显示图片标题等信息列表标签", @"参数:
 (1)----(iNodeID)栏目ID：0-本栏目ID/-1-父栏目/-2-根栏目,多个栏目之间用“|”分割(多个栏目中含有前面列表的3个值时，其他栏目无效)(2)----(IncludeChild)是否包含栏目下面的所有下级子栏目：True----包含子栏目，False----不包含(3)----(iSpecialID)专题ID:0-不指定任何专题/多个专题之间用“|”分割(多个专题中含有“0”时，其他专题无效，表示不指定任何专题)(本参数为预留参数，暂未使用)(4)----(ItemNum)显示数目：0-显示所有(默认)(5)----(UrlType)链接地址类型，0为相对路径，1为带网址的绝对路径(本参数为预留参数，暂未使用)(6)----(IsHot)显示热门图片：True----只显示热门图片，False----显示所有图片(7)----(IsElite)显示推荐图片：True----只显示推荐图片，False----显示所有图片(8)----(DateNum)日期范围（几日内）：0或者空为显示所有天数的图片/如果大于0，则只显示最近几天内更新的图片 (9)----(OrderType)排序方法：1-图片ID降序/2-图片ID升序/3-更新时间降序/4-更新时间升序/5-点击次数降序/6-点击次数升序(10)----(ShowType)显示方式，1为普通样式，2为表格式，3为各项独立式，4为智能多列式，5为输出DIV，6为输出RSS(本参数为预留参数，暂未使用) (11)----(TitleLen)标题最多字符数：0-显示完整标题。(12)----(ContentLen)内容最多字符数，一个汉字=两个英文字符。若为0，则不显示内容简介(13)----(ShowNodeName)是否显示所属栏目名称，True为显示，False为不显示 (14)----(ShowPropertyType)显示图片属性（固顶/推荐/普通）的方式，0为不显示，1为小图片，2为符号，3以上为小图片样式（命名方式为Photo_commonN.gif、Photo_eliteN. gif、Photo_ontopN.gif，N为具体数字，N≥2，图片存放在当前频道的images文件夹中），11为显示123……样式的序号(15)----(ShowIncludePic)是否显示“[图文]”字样，True为显示，False为不显示 (16)----(ShowAuthor)是否显示图片作者，True为显示，False为不显示 (17)----(ShowDateType)显示更新日期的样式，0为不显示，1为显示年月日，2为只显示月日， 3为以“月-日”方式显示月日 (18)----(ShowHits)是否显示图片点击数，True为显示，False为不显示 (19)----(ShowHotSign)是否显示热门图片标志，True为显示，False为不显示 (20)----(ShowNewSign)是否显示新图片标志，True为显示，False为不显示 (21)----(ShowTips)是否显示作者、更新日期、点击数等浮动提示信息，True为显示， False为不显示(22)----(ShowCommentLink)是否显示评论链接，True为显示，False为不显示，此选项只有当相应图片在后台设置了“显示评论链接”才有效。 (本参数为预留参数，暂未使用) (23)----(UsePage)是否分页：True为分页显示，False为不分页显示(24)----(MaxPerPage)每页显示的数量：0-按照系统设置的默认每页数量显示(25)----(OpenType)图片打开方式，0为在原窗口打开，1为在新窗口打开 (26)----(Cols)可选参数，每行显示标题的的列数，超过此列数标题就换行。本功能显示一行多列的标题排列效果，配合本频道调用图片标题时不显示省略号的功能使用。可缺省 (本参数为预留参数，暂未使用) (27)----(CssName_UL)可选参数，列表风格样式名。本参数可缺省 (28)----(CssName_PageDIV)可选参数，分页风格样式名。本参数可缺省(29)----(CssNameA)可选参数，调用自定义有链接的文字CSS风格样式名。本参数可缺省 (30)----(CssName1)可选参数，调用自定义无链接的文字CSS样式名，可显示奇数表格行背景与日期等无链接的文字样式。本参数可缺省 (31)----(CssName2)可选参数，调用自定义无链接的文字CSS样式名，可显示偶数表格行背景与日期等无链接的文字样式。本参数可缺省"});
             LabelList_dict.Add("{$GetSlidePicPhoto(参数列表)}", new string[] { "函数式标签", "以幻灯片形式显示图片列表标签", @"参数:
-(1) ----(iNodeID)栏目ID：0-本栏目ID/-1-父栏目/-2-根栏目,多个栏目之间用“|”分割(多个栏目中含有前面列表的3个值时，其他栏目无效)(2)----(IncludeChild)是否包含栏目下面的所有下级子栏目：True----包含子栏目，False----不包含(3)----(iSpecialID)专题ID:0-不指定任何专题/多个专题之间用“|”分割(多个专题中含有“0”时，其他专题无效，表示不指定任何专题)(本参数为预留参数，暂未使用)(4)----(ItemNum)显示数目：0-显示所有(默认)(5)----(UrlType)链接地址类型，0为相对路径，1为带网址的绝对路径(本参数为预留参数，暂未使用)(6)----(IsHot)显示热门图片：True----只显示热门图片，False----显示所有图片(7)----(IsElite)显示推荐图片：True----只显示推荐图片，False----显示所有图片(8)----(DateNum)日期范围（几日内）：0或者空为显示所有天数的图片/如果大于0，则只显示最近几天内更新的图片 (9)----(OrderType)排序方法：1-图片ID降序/2-图片ID升序/3-更新时间降序/4-更新时间升序/5-点击次数降序/6-点击次数升序(10)----(ImgWidth)图片宽度(11)----(ImgHeight)图片高度(12)----(TitleLen)标题最多字符数，一个汉字=两个英文字符。若为0，则不显示标题(13)----(TimeOut)效果变换间隔时间，以毫秒为单位。(14)----(effectID)图片转换效果：-1随机，0-23指定某一种特效（本参数为可选参数）0：矩形缩小1：矩形扩大2：圆形缩小3：圆形扩大4：向上擦除5：向下擦除6：向右擦除7：向左擦除8：垂直百页9：水平百页10：棋盘状通过11：棋盘状向下12：随机融化13：垂直向内分开14：垂直向内分开15：水平向内分开16：水平向外分开17：左下条状18：左上条状19：右下条状20：右上条状21：随机的水平栅栏22：随机 垂直栅栏23：随机任意的上述一种效果"});
+(1) ----(iNodeID)栏目ID：0-本栏目ID/-1-父栏目/-2-根栏目,多个栏目之间用“|”分割(多个栏目中含有前面列表的3个值时，其他栏目无效)(2)----(IncludeChild)是否包含栏目下面的所有下级子栏目：True----包含子栏目，False----不包含(3)----(iSpecialID)专题ID:0-不指定任何专题/多个专题之间用“|”分割(多个专题中含有“0”时，其他专题无效，表示不指定任何专题)(本参数为预留参数，暂未使用)(4)----(ItemNum)显示数目：0-显示所有(默认)(5)----(UrlType)链接地址类型，0为相对路径，1为带网址的绝对路径(本参数为预留参数，暂未使用)(6)----(IsHot)显示热门图片：True----只显示热门图片，False----显示所有图片(7)----(IsElite)显示推荐图片：True----只显示推荐图片，False----显示所有图片(8)----(DateNum)日期范围（几日内）：0或者空为显示所有天数的图片/如果大于0，则只显示最近几天内更新的图片 (9)----(OrderType)排序方法：1-图片ID降序/2-图片ID升序/3-更新时间降序/4-更新时间升序/5-点击次数降序/6-点击次数升序(10)----(ImgWidth)图片宽度(11)----(ImgHeight)图片高度(12)----(TitleLen)标题最多字符数，一个汉字=两个英文字符。若为0，则不显示标题(13)----(TimeOut)效果变换间隔时间，以毫秒为单位。(14)----(effectID)图片转换效果：-1随机，0-23指定某一种特效（本参数为可选参数）0：矩形缩小1：矩形扩大2：圆形缩小3：圆形扩大4：向上擦除5：向下擦除6：向右擦除7：向左擦除8：垂直百页9：水平百页10：棋盘状通过11：棋盘状向下12：随机融化13：垂直向内分开14：垂直向外分开15：水平向内分开16：水平向外分开17：左下条状18：左上条状19：右下条状20：右上条状21：随机的水平栅栏22：随机 垂直栅栏23：随机任意的上述一种效果"});
             // Dictionary enumeration order is not guaranteed by the type, so the row order on
             // screen rests on insertion order as it happens to be kept.
             foreach (var item in LabelList_dict)
@@ -137,20 +137,20 @@ namespace WelraNo
             // Opens a help window for the PhotoList tag; it returns nothing to this grid.
             PhotoLabel.PhotoList_Label_Show photoList_Label_Show_Form = new PhotoLabel.PhotoList_Label_Show();
             photoList_Label_Show_Form.ShowDialog();
+            photoList_Label_Show_Form.Dispose();
         }
         private void PhotoList_LinkLabel_Click(object sender, System.EventArgs e)
         {
             // Throws InvalidCastException if the Tag is not a Label; LinkLabel derives from Label,
             // so the linkLabel4 set above passes.
             Label label_4_i = ((Label)(((LinkLabel)sender).Tag));
-            //移除label点击事件，防止取消自定义列表生成的标签时，label内容变，为变后的label复制，而不是用户想要的label
-            label_4_i.Click -= this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
+            //只在确定时移除并重新添加label点击事件，取消时label保留原有的内容和复制事件
             PhotoList photoList_form = new PhotoLabel.PhotoList();
             photoList_form.ShowDialog();
-            // On cancel the handler is not put back: a link that already held a tag stops copying
-            // until a later OK.
+            // On cancel nothing changes: a link that already held a tag still copies it.
             if (photoList_form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
+                label_4_i.Click -= this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
                 // Parameters are joined with commas in the tag's fixed order, 12 values; a bool
                 // prints as "True"/"False", matching the help text.
                 label_4_i.Text = "【PhotoList(" + photoList_form.iNodeID + "," + photoList_form.IncludeChild
@@ -160,20 +160,21 @@ namespace WelraNo
                     + "," + photoList_form.MaxPerPage + ")】自定义列表内容【/PhotoList】";
                 // The copy handler reads Tag, not Text, so Tag must be set to the same string.
                 label_4_i.Tag = label_4_i.Text;
-                // The handler was removed earlier, so adding it here leaves exactly one
+                // The handler was removed above, so adding it here leaves exactly one
                 // subscription; repeating OK never copies twice per click.
                 label_4_i.Click += this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
             }
+            photoList_form.Dispose();
         }
         private void GetPicPhoto_LinkLabel_Click(object sender, System.EventArgs e)
         {
             Label label_4_i = ((Label)(((LinkLabel)sender).Tag));
-            //移除label点击事件，防止取消自定义列表生成的标签时，label内容变，为变后的label复制，而不是用户想要的label
-            label_4_i.Click -= this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
+            //只在确定时移除并重新添加label点击事件，取消时label保留原有的内容和复制事件
             GetPicPhoto getPicPhoto_Form = new GetPicPhoto();
             getPicPhoto_Form.ShowDialog();
             if (getPicPhoto_Form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
+                label_4_i.Click -= this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
                 // 16 values in order, ending ShowType, ImgWidth, ImgHeight, TitleLen, ContentLen,
                 // ShowTips, Cols, UrlType; a wrong order makes a valid-looking but wrong tag.
                 label_4_i.Text = "{$GetPicPhoto(" + getPicPhoto_Form.iNodeID + "," + getPicPhoto_Form.IncludeChild + "," + getPicPhoto_Form.iSpecialID
@@ -184,16 +185,17 @@ namespace WelraNo
                 label_4_i.Tag = label_4_i.Text;
                 label_4_i.Click += this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
             }
+            getPicPhoto_Form.Dispose();
         }
         private void GetPhotoList_LinkLabel_Click(object sender, System.EventArgs e)
         {
             Label label_4_i = ((Label)(((LinkLabel)sender).Tag));
-            //移除label点击事件，防止取消自定义列表生成的标签时，label内容变，为变后的label复制，而不是用户想要的label
-            label_4_i.Click -= this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
+            //只在确定时移除并重新添加label点击事件，取消时label保留原有的内容和复制事件
             GetPhotoList getPhotoList_Form = new GetPhotoList();
             getPhotoList_Form.ShowDialog();
             if (getPhotoList_Form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
+                label_4_i.Click -= this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
                 // 31 values; UrlType is fifth here, after ItemNum, unlike GetPicPhoto where it is
                 // last.
                 label_4_i.Text = "{$GetPhotoList(" + getPhotoList_Form.iNodeID + "," + getPhotoList_Form.IncludeChild + "," + getPhotoList_Form.iSpecialID + "," + getPhotoList_Form.ItemNum + ","
@@ -208,16 +210,17 @@ namespace WelraNo
                 label_4_i.Tag = label_4_i.Text;
                 label_4_i.Click += this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
             }
+            getPhotoList_Form.Dispose();
         }
         private void GetSlidePicPhoto_LinkLabel_Click(object sender, System.EventArgs e)
         {
             Label label_4_i = ((Label)(((LinkLabel)sender).Tag));
-            //移除label点击事件，防止取消自定义列表生成的标签时，label内容变，为变后的label复制，而不是用户想要的label
-            label_4_i.Click -= this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
+            //只在确定时移除并重新添加label点击事件，取消时label保留原有的内容和复制事件
             GetSlidePicPhoto getSlidePicPhoto_Form = new GetSlidePicPhoto();
             getSlidePicPhoto_Form.ShowDialog();
             if (getSlidePicPhoto_Form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
+                label_4_i.Click -= this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
                 // 14 values, ending with TimeOut in milliseconds and then effectID.
                 label_4_i.Text = "{$GetSlidePicPhoto(" + getSlidePicPhoto_Form.iNodeID + "," + getSlidePicPhoto_Form.IncludeChild + "," + getSlidePicPhoto_Form.iSpecialID
                     + "," + getSlidePicPhoto_Form.ItemNum + "," + getSlidePicPhoto_Form.UrlType + "," + getSlidePicPhoto_Form.IsHot + "," + getSlidePicPhoto_Form.IsElite
@@ -227,6 +230,7 @@ namespace WelraNo
                 label_4_i.Tag = label_4_i.Text;
                 label_4_i.Click += this.PhotoListLabel_tableLayoutPanel_label_4_i_Click;
             }
+            getSlidePicPhoto_Form.Dispose();
         }
         private void PhotoListLabel_tableLayoutPanel_label_4_i_Click(object sender, System.EventArgs e)
         {

@@ -92,20 +92,21 @@ namespace WelraNo
         private void Photo_DefaultPicUrl_LinkLabel_Click(object sender, EventArgs e)
         {
             Label pageContent = (Label)((LinkLabel)sender).Tag;
-            // Removing the copy handler first means a repeated generate, or a dialog cancelled
-            // after an earlier success, never attaches it twice. Removing a handler that is not
+            // Removing the copy handler before adding it on OK means a repeated generate never
+            // attaches it twice; a cancel leaves it as it was. Removing a handler that is not
             // attached does nothing.
-            pageContent.Click -= new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
 
             CommonForm.ShowPicSize ShowPicSize = new CommonForm.ShowPicSize();
             ShowPicSize.PicName = "图片";
             ShowPicSize.ShowDialog();
             if (ShowPicSize.DialogResult == DialogResult.OK)
             {
+                pageContent.Click -= new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
                 pageContent.Text = "{$Photo_DefaultPicUrl(" + ShowPicSize.width_str + "," + ShowPicSize.height_str + ")}";
                 pageContent.Tag = pageContent.Text;
                 pageContent.Click += new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
             }
+            ShowPicSize.Dispose();
         }
         /// <summary>
         /// Tag must already hold the tag string, so only cells given text and Tag together are

@@ -365,20 +365,21 @@ namespace WelraNo
         {
             LinkLabel LinkLabel_0 = (LinkLabel)sender;
             Label label_0 = (Label)LinkLabel_0.Tag;
-            // The handler is detached first and attached again only on OK. Without this, clicking
-            // the builder link repeatedly would subscribe the copy handler several times, and each
-            // click would copy and show the message more than once. On cancel the label stays
-            // unsubscribed until a later OK.
-            label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
+            // The handler is detached and attached again only on OK. Without this, clicking the
+            // builder link repeatedly would subscribe the copy handler several times, and each
+            // click would copy and show the message more than once. On cancel the label keeps its
+            // tag and its handler.
             CommonForm.ShowPicSize SystemLabel_ShowLogo = new CommonForm.ShowPicSize();//打开新窗体
             SystemLabel_ShowLogo.PicName = "LOGO";
             SystemLabel_ShowLogo.ShowDialog();//模式窗口
             if (SystemLabel_ShowLogo.DialogResult == DialogResult.OK)
             {
+                label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
                 label_0.Text = "{$ShowLogo(" + SystemLabel_ShowLogo.width_str + "," + SystemLabel_ShowLogo.height_str + ")}";
                 label_0.Tag = label_0.Text;
                 label_0.Click += new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             }
+            SystemLabel_ShowLogo.Dispose();
         }
 
         /// <summary>
@@ -388,62 +389,66 @@ namespace WelraNo
         {
             LinkLabel LinkLabel_0 = (LinkLabel)sender;
             Label label_0 = (Label)LinkLabel_0.Tag;
-            label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             CommonForm.ShowPicSize SystemLabel_ShowLogo = new CommonForm.ShowPicSize();//打开新窗体
             SystemLabel_ShowLogo.PicName = "LOGO";
             SystemLabel_ShowLogo.ShowDialog();//模式窗口
             if (SystemLabel_ShowLogo.DialogResult == DialogResult.OK)
             {
+                label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
                 label_0.Text = "{$ShowLogoUrl(" + SystemLabel_ShowLogo.width_str + "," + SystemLabel_ShowLogo.height_str + ")}";
                 label_0.Tag = label_0.Text;
                 label_0.Click += new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             }
+            SystemLabel_ShowLogo.Dispose();
         }
 
         private void ShowYear_LinkLabel_Click(object sender, EventArgs e)
         {
             LinkLabel LinkLabel_0 = (LinkLabel)sender;
             Label label_0 = (Label)LinkLabel_0.Tag;
-            label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             SystemLabel.ShowYear SystemLabel_ShowYear = new SystemLabel.ShowYear();//打开新窗体
             SystemLabel_ShowYear.ShowDialog();//模式窗口
             if (SystemLabel_ShowYear.DialogResult == DialogResult.OK)
             {
+                label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
                 // The dialog's value is inserted as it stands, with no check of its range.
                 label_0.Text = "{$ShowYear(" + SystemLabel_ShowYear.value + ")}";
                 label_0.Tag = label_0.Text;
                 label_0.Click += new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             }
+            SystemLabel_ShowYear.Dispose();
         }
 
         private void ShowToday_Click(object sender, EventArgs e)
         {
             LinkLabel LinkLabel_0 = (LinkLabel)sender;
             Label label_0 = (Label)LinkLabel_0.Tag;
-            label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             CommonForm.ShowDateTimeType SystemLabel_ShowToday = new CommonForm.ShowDateTimeType();//打开新窗体
             SystemLabel_ShowToday.ShowDialog();//模式窗口
             if (SystemLabel_ShowToday.DialogResult == DialogResult.OK)
             {
+                label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
                 label_0.Text = "{$ShowToday(" + SystemLabel_ShowToday.dateTimeType + ")}";
                 label_0.Tag = label_0.Text;
                 label_0.Click += new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             }
+            SystemLabel_ShowToday.Dispose();
         }
 
         private void ShowTodayWeek_LinkLabel_Click(object sender, EventArgs e)
         {
             LinkLabel LinkLabel_0 = (LinkLabel)sender;
             Label label_0 = (Label)LinkLabel_0.Tag;
-            label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             SystemLabel.ShowTodayWeek SystemLabel_ShowTodayWeek = new SystemLabel.ShowTodayWeek();//打开新窗体
             SystemLabel_ShowTodayWeek.ShowDialog();//模式窗口
             if (SystemLabel_ShowTodayWeek.DialogResult == DialogResult.OK)
             {
+                label_0.Click -= new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
                 label_0.Text = "{$ShowTodayWeek(" + SystemLabel_ShowTodayWeek.value + ")}";
                 label_0.Tag = label_0.Text;
                 label_0.Click += new EventHandler(SystemLabel_tableLayoutPanel_label_3_i_Click);
             }
+            SystemLabel_ShowTodayWeek.Dispose();
         }
 
         /// <summary>

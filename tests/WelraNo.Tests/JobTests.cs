@@ -89,6 +89,7 @@ namespace WelraNo.Tests
                 Assert.Equal("{$ShowYear(1)}", Ui.Make(system, Ui.Row(system, "获取现在年份"), Ui.Press).Text);
                 Assert.Equal("{$ShowYear(2)}", Ui.Copy(Ui.Make(system, Ui.Row(system, "获取现在年份"), f => { Ui.Check(f, "radioButton2"); Ui.Press(f); })));
                 Assert.Equal("{$ShowToday(3)}", Ui.Copy(Ui.Make(system, Ui.Row(system, "获取今日日期"), f => { Ui.Choose(f, "dateTimeType_comboBox", 2); Ui.Press(f); })));
+                Assert.Equal("{$ShowToday(1)}", Ui.Copy(Ui.Make(system, Ui.Row(system, "获取今日日期"), f => { Ui.Type(f, "dateTimeType_comboBox", "abc"); Ui.Press(f); })));
                 Assert.Equal("{$ShowTodayWeek(1)}", Ui.Copy(Ui.Make(system, Ui.Row(system, "获取今日周几"), f => { Ui.Check(f, "radioButton1"); Ui.Press(f); })));
                 Control article = Ui.Find(form, "ArticleContentLabel_tableLayoutPanel");
                 Assert.Equal("{$Article_UpdateTime(10)}", Ui.Copy(Ui.Make(article, Ui.Row(article, "显示最后更新时间"), f => { Ui.Choose(f, "dateTimeType_comboBox", 9); Ui.Press(f); })));
@@ -113,6 +114,7 @@ namespace WelraNo.Tests
                 });
                 Assert.Equal(new[] { "栏目ID应该是大于0的正整数" }, messages);
                 Assert.Equal("{$ShowNodeList(12,0,0,0,3,true,,)}", Ui.Copy(Ui.Cell(table, 4, 1)));
+                Assert.Equal("{$ShowNodeList(12,0,0,0,3,true,,)}", Ui.Copy(Ui.Make(table, 1)));
                 Control child = Ui.Make(table, 2, f => { Ui.Choose(f, "theNodeID_comboBox", 1); Ui.Press(f); });
                 Assert.Equal("{$ShowChildNode(-1,0,0,3,1,true,,)}", Ui.Copy(child));
             });

@@ -18,6 +18,7 @@ namespace WelraNo.Tests
     {
         private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         private static readonly MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
 
         static Ui()
         {
@@ -75,6 +76,14 @@ namespace WelraNo.Tests
         public static void Choose(Form dialog, string name, int index)
         {
             ((ComboBox)Find(dialog, name)).SelectedIndex = index;
+        }
+
+        /// <summary>Types the text into the control as the keyboard does, one WM_CHAR a character.</summary>
+        public static void Type(Form dialog, string name, string text)
+        {
+            Control control = Find(dialog, name);
+            control.Focus();
+            foreach (char c in text) wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
         }
 
         public static void Check(Form dialog, string name)

@@ -567,6 +567,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// TitleLen_comboBox
 			// 
+			this.TitleLen_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.TitleLen_comboBox.FormattingEnabled = true;
 			this.TitleLen_comboBox.Location = new System.Drawing.Point(305, 44);
 			this.TitleLen_comboBox.Name = "TitleLen_comboBox";
@@ -663,6 +664,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// DateNum_comboBox
 			// 
+			this.DateNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.DateNum_comboBox.FormattingEnabled = true;
 			this.DateNum_comboBox.Location = new System.Drawing.Point(25, 405);
 			this.DateNum_comboBox.Name = "DateNum_comboBox";
@@ -680,6 +682,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// ContentLen_comboBox
 			// 
+			this.ContentLen_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ContentLen_comboBox.FormattingEnabled = true;
 			this.ContentLen_comboBox.Location = new System.Drawing.Point(305, 94);
 			this.ContentLen_comboBox.Name = "ContentLen_comboBox";
@@ -816,6 +819,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// ItemNum_comboBox
 			// 
+			this.ItemNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ItemNum_comboBox.FormattingEnabled = true;
 			this.ItemNum_comboBox.Location = new System.Drawing.Point(25, 198);
 			this.ItemNum_comboBox.Name = "ItemNum_comboBox";
@@ -833,6 +837,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// iSpecialID_comboBox
 			// 
+			this.iSpecialID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.iSpecialID_comboBox.FormattingEnabled = true;
 			this.iSpecialID_comboBox.Location = new System.Drawing.Point(25, 148);
 			this.iSpecialID_comboBox.Name = "iSpecialID_comboBox";
@@ -883,6 +888,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// iNodeID_comboBox
 			// 
+			this.iNodeID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.iNodeID_comboBox.FormattingEnabled = true;
 			this.iNodeID_comboBox.Location = new System.Drawing.Point(25, 45);
 			this.iNodeID_comboBox.Name = "iNodeID_comboBox";
@@ -1042,6 +1048,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// ShowPropertyType_comboBox
 			// 
+			this.ShowPropertyType_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ShowPropertyType_comboBox.FormattingEnabled = true;
 			this.ShowPropertyType_comboBox.Location = new System.Drawing.Point(307, 194);
 			this.ShowPropertyType_comboBox.Name = "ShowPropertyType_comboBox";
@@ -1143,6 +1150,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// ShowDateType_comboBox
 			// 
+			this.ShowDateType_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ShowDateType_comboBox.FormattingEnabled = true;
 			this.ShowDateType_comboBox.Location = new System.Drawing.Point(307, 351);
 			this.ShowDateType_comboBox.Name = "ShowDateType_comboBox";
@@ -1379,6 +1387,7 @@ namespace WelraNo.ArticleLabel
 			// 
 			// MaxPerPage_comboBox
 			// 
+			this.MaxPerPage_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.MaxPerPage_comboBox.FormattingEnabled = true;
 			this.MaxPerPage_comboBox.Location = new System.Drawing.Point(585, 143);
 			this.MaxPerPage_comboBox.Name = "MaxPerPage_comboBox";

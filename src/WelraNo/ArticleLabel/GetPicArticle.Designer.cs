@@ -267,6 +267,7 @@ namespace WelraNo.ArticleLabel
             // 
             // TitleLen_comboBox
             // 
+            this.TitleLen_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.TitleLen_comboBox.FormattingEnabled = true;
             this.TitleLen_comboBox.Location = new System.Drawing.Point(339, 250);
             this.TitleLen_comboBox.Name = "TitleLen_comboBox";
@@ -311,6 +312,7 @@ namespace WelraNo.ArticleLabel
             // 
             // DateNum_comboBox
             // 
+            this.DateNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DateNum_comboBox.FormattingEnabled = true;
             this.DateNum_comboBox.Location = new System.Drawing.Point(25, 364);
             this.DateNum_comboBox.Name = "DateNum_comboBox";
@@ -337,6 +339,7 @@ namespace WelraNo.ArticleLabel
             // 
             // ContentLen_comboBox
             // 
+            this.ContentLen_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ContentLen_comboBox.FormattingEnabled = true;
             this.ContentLen_comboBox.Location = new System.Drawing.Point(339, 300);
             this.ContentLen_comboBox.Name = "ContentLen_comboBox";
@@ -458,6 +461,7 @@ namespace WelraNo.ArticleLabel
             // 
             // ItemNum_comboBox
             // 
+            this.ItemNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ItemNum_comboBox.FormattingEnabled = true;
             this.ItemNum_comboBox.Location = new System.Drawing.Point(25, 198);
             this.ItemNum_comboBox.Name = "ItemNum_comboBox";
@@ -475,6 +479,7 @@ namespace WelraNo.ArticleLabel
             // 
             // iSpecialID_comboBox
             // 
+            this.iSpecialID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.iSpecialID_comboBox.FormattingEnabled = true;
             this.iSpecialID_comboBox.Location = new System.Drawing.Point(25, 148);
             this.iSpecialID_comboBox.Name = "iSpecialID_comboBox";
@@ -501,6 +506,7 @@ namespace WelraNo.ArticleLabel
             // 
             // iNodeID_comboBox
             // 
+            this.iNodeID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.iNodeID_comboBox.FormattingEnabled = true;
             this.iNodeID_comboBox.Location = new System.Drawing.Point(25, 45);
             this.iNodeID_comboBox.Name = "iNodeID_comboBox";

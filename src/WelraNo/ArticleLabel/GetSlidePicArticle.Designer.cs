@@ -91,6 +91,7 @@ namespace WelraNo.ArticleLabel
             // 
             // effectID_comboBox
             // 
+            this.effectID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.effectID_comboBox.FormattingEnabled = true;
             this.effectID_comboBox.Location = new System.Drawing.Point(305, 348);
             this.effectID_comboBox.Name = "effectID_comboBox";
@@ -267,6 +268,7 @@ namespace WelraNo.ArticleLabel
             // 
             // TitleLen_comboBox
             // 
+            this.TitleLen_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.TitleLen_comboBox.FormattingEnabled = true;
             this.TitleLen_comboBox.Location = new System.Drawing.Point(303, 245);
             this.TitleLen_comboBox.Name = "TitleLen_comboBox";
@@ -276,6 +278,7 @@ namespace WelraNo.ArticleLabel
             // 
             // DateNum_comboBox
             // 
+            this.DateNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DateNum_comboBox.FormattingEnabled = true;
             this.DateNum_comboBox.Location = new System.Drawing.Point(303, 42);
             this.DateNum_comboBox.Name = "DateNum_comboBox";
@@ -412,6 +415,7 @@ namespace WelraNo.ArticleLabel
             // 
             // ItemNum_comboBox
             // 
+            this.ItemNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ItemNum_comboBox.FormattingEnabled = true;
             this.ItemNum_comboBox.Location = new System.Drawing.Point(23, 196);
             this.ItemNum_comboBox.Name = "ItemNum_comboBox";
@@ -429,6 +433,7 @@ namespace WelraNo.ArticleLabel
             // 
             // iSpecialID_comboBox
             // 
+            this.iSpecialID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.iSpecialID_comboBox.FormattingEnabled = true;
             this.iSpecialID_comboBox.Location = new System.Drawing.Point(23, 146);
             this.iSpecialID_comboBox.Name = "iSpecialID_comboBox";
@@ -479,6 +484,7 @@ namespace WelraNo.ArticleLabel
             // 
             // iNodeID_comboBox
             // 
+            this.iNodeID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.iNodeID_comboBox.FormattingEnabled = true;
             this.iNodeID_comboBox.Location = new System.Drawing.Point(23, 43);
             this.iNodeID_comboBox.Name = "iNodeID_comboBox";

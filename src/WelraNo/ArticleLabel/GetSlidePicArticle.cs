@@ -65,7 +65,7 @@ namespace WelraNo.ArticleLabel
             effectID_comboBox.Items.Add(new System.Web.UI.WebControls.ListItem("棋盘状向下", "11"));
             effectID_comboBox.Items.Add(new System.Web.UI.WebControls.ListItem("随机融化", "12"));
             effectID_comboBox.Items.Add(new System.Web.UI.WebControls.ListItem("垂直向内分开", "13"));
-            effectID_comboBox.Items.Add(new System.Web.UI.WebControls.ListItem("垂直向内分开", "14"));
+            effectID_comboBox.Items.Add(new System.Web.UI.WebControls.ListItem("垂直向外分开", "14"));
             effectID_comboBox.Items.Add(new System.Web.UI.WebControls.ListItem("水平向内分开", "15"));
             effectID_comboBox.Items.Add(new System.Web.UI.WebControls.ListItem("水平向外分开", "16"));
             effectID_comboBox.Items.Add(new System.Web.UI.WebControls.ListItem("左下条状", "17"));

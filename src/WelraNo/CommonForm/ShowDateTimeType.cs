@@ -64,8 +64,8 @@ namespace WelraNo.CommonForm
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // If the user has typed free text into the combo box, SelectedItem may no longer be a
-            // ListItem and this cast would fail.
+            // The combo box is a drop-down list that takes no free text, so SelectedItem is always
+            // one of the ListItems.
             _dateTimeType = ((ListItem)(this.dateTimeType_comboBox.SelectedItem)).Value.ToString();
             this.DialogResult = DialogResult.OK;
             this.Close();
@@ -115,6 +115,7 @@ namespace WelraNo.CommonForm
             // 
             // dateTimeType_comboBox
             // 
+            this.dateTimeType_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dateTimeType_comboBox.FormattingEnabled = true;
             this.dateTimeType_comboBox.Location = new System.Drawing.Point(49, 37);
             this.dateTimeType_comboBox.Name = "dateTimeType_comboBox";

@@ -104,6 +104,7 @@ namespace WelraNo.CommonForm
             // 
             // ID_comboBox
             // 
+            this.ID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ID_comboBox.FormattingEnabled = true;
             this.ID_comboBox.Location = new System.Drawing.Point(25, 35);
             this.ID_comboBox.Name = "ID_comboBox";

@@ -123,6 +123,7 @@ namespace WelraNo.OtherCommonLabel
             // 
             // theNodeID_comboBox
             // 
+            this.theNodeID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.theNodeID_comboBox.FormattingEnabled = true;
             this.theNodeID_comboBox.Location = new System.Drawing.Point(49, 47);
             this.theNodeID_comboBox.Name = "theNodeID_comboBox";
@@ -148,6 +149,7 @@ namespace WelraNo.OtherCommonLabel
             // 
             // ItemNum_comboBox
             // 
+            this.ItemNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ItemNum_comboBox.FormattingEnabled = true;
             this.ItemNum_comboBox.Location = new System.Drawing.Point(49, 98);
             this.ItemNum_comboBox.Name = "ItemNum_comboBox";

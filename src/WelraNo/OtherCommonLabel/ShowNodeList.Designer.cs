@@ -227,6 +227,7 @@ namespace WelraNo.OtherCommonLabel
             // 
             // ItemNum_comboBox
             // 
+            this.ItemNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ItemNum_comboBox.FormattingEnabled = true;
             this.ItemNum_comboBox.Location = new System.Drawing.Point(49, 100);
             this.ItemNum_comboBox.Name = "ItemNum_comboBox";
@@ -244,6 +245,7 @@ namespace WelraNo.OtherCommonLabel
             // 
             // theNodeID_comboBox
             // 
+            this.theNodeID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.theNodeID_comboBox.FormattingEnabled = true;
             this.theNodeID_comboBox.Location = new System.Drawing.Point(49, 49);
             this.theNodeID_comboBox.Name = "theNodeID_comboBox";
@@ -316,6 +318,7 @@ namespace WelraNo.OtherCommonLabel
             // 
             // Depth_comboBox
             // 
+            this.Depth_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Depth_comboBox.FormattingEnabled = true;
             this.Depth_comboBox.Location = new System.Drawing.Point(49, 151);
             this.Depth_comboBox.Name = "Depth_comboBox";

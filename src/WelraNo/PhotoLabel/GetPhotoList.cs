@@ -1385,6 +1385,7 @@ System.Windows.Forms.TextBox();
             // 
             // DateNum_comboBox
             // 
+            this.DateNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.DateNum_comboBox.FormattingEnabled = true;
             this.DateNum_comboBox.Location = new System.Drawing.Point(25, 405);
             this.DateNum_comboBox.Name = "DateNum_comboBox";
@@ -1402,6 +1403,7 @@ System.Windows.Forms.TextBox();
             // 
             // ContentLen_comboBox
             // 
+            this.ContentLen_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ContentLen_comboBox.FormattingEnabled = true;
             this.ContentLen_comboBox.Location = new System.Drawing.Point(305, 94);
             this.ContentLen_comboBox.Name = "ContentLen_comboBox";
@@ -1538,6 +1540,7 @@ System.Windows.Forms.TextBox();
             // 
             // ItemNum_comboBox
             // 
+            this.ItemNum_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ItemNum_comboBox.FormattingEnabled = true;
             this.ItemNum_comboBox.Location = new System.Drawing.Point(25, 198);
             this.ItemNum_comboBox.Name = "ItemNum_comboBox";
@@ -1605,6 +1608,7 @@ System.Windows.Forms.TextBox();
             // 
             // iNodeID_comboBox
             // 
+            this.iNodeID_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.iNodeID_comboBox.FormattingEnabled = true;
             this.iNodeID_comboBox.Location = new System.Drawing.Point(25, 45);
             this.iNodeID_comboBox.Name = "iNodeID_comboBox";

@@ -263,6 +263,7 @@ namespace WelraNo.PhotoLabel
         private ComboBox NewComboBox(string name, int y, params Control[] inputs)
         {
             ComboBox comboBox = new ComboBox();
+            comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBox.Location = new System.Drawing.Point(250, y);
             comboBox.Name = name;
             comboBox.Size = new System.Drawing.Size(140, 20);
