@@ -19,7 +19,7 @@ namespace Common
             string strProxy = HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"];
             if (strIP == null || strIP == "" || !(HttpContext.Current.Request.IsLocal || Array.IndexOf((System.Web.Configuration.WebConfigurationManager.AppSettings["TrustedProxies"] ?? "").Split(','), strProxy) >= 0))
             {
-                strIP = HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"];
+                strIP = strProxy;
             }
             else
             {
