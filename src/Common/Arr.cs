@@ -12,12 +12,12 @@ namespace Common {
         /// Returns n elements, all false. A negative n throws.
         /// </summary>
         static public bool[] arrBool(int n) {
-            bool[] Arr = new bool[n];
-            for (int i = 0; i < Arr.Length; i++) {
-                Arr.SetValue(false, i);
+            bool[] result = new bool[n];
+            for (int i = 0; i < result.Length; i++) {
+                result.SetValue(false, i);
             }
 
-            return Arr;
+            return result;
         }
     }
 

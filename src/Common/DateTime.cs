@@ -49,23 +49,23 @@ namespace Common
                     lngDateDiffValue = (long)TS.TotalHours;
                     break;
                 case DateInterval.Day:
-                    lngDateDiffValue = (long)TS.Days;
+                    lngDateDiffValue = TS.Days;
                     break;
                 case DateInterval.Week:
-                    lngDateDiffValue = (long)(TS.Days / 7);
+                    lngDateDiffValue = TS.Days / 7;
                     break;
                 // A month is taken as a flat 30 days, so 59 days gives 1.
                 case DateInterval.Month:
-                    lngDateDiffValue = (long)(TS.Days / 30);
+                    lngDateDiffValue = TS.Days / 30;
                     break;
                 // A quarter is whole 30-day months divided by 3, so 179 days gives 5 months and
                 // then 1.
                 case DateInterval.Quarter:
-                    lngDateDiffValue = (long)((TS.Days / 30) / 3);
+                    lngDateDiffValue = (TS.Days / 30) / 3;
                     break;
                 // A year is a flat 365 days, so leap days are not counted separately.
                 case DateInterval.Year:
-                    lngDateDiffValue = (long)(TS.Days / 365);
+                    lngDateDiffValue = TS.Days / 365;
                     break;
             }
             return (lngDateDiffValue);

@@ -42,8 +42,7 @@ namespace Common
           if ((attr & FileAttributes.Directory) == FileAttributes.Directory)
           {
             TempRootFolder_Count++;
-            // IndexOf locates info itself, so this adds the same entry.
-            FolderLists.Add(DirList[Array.IndexOf(DirList, info)]);
+            FolderLists.Add(info);
             //需要获取文件及下下级目录下的列表
             if (Subdirectories)
             {
@@ -57,7 +56,7 @@ namespace Common
           else
           {
             TempRootFile_Count++;
-            FileLists.Add(DirList[Array.IndexOf(DirList, info)]);
+            FileLists.Add(info);
           }
         }
         // Each top-level entry is either a folder or a file, so each count is the total minus the

@@ -99,7 +99,7 @@ namespace Common
 
             // The fileMode argument decides whether text is appended or overwritten. For example,
             // Append keeps the existing content.
-            System.IO.FileStream WriteTxtFile = new FileStream(@FilePath, fileMode, fileAccess, fileShare);
+            System.IO.FileStream WriteTxtFile = new FileStream(FilePath, fileMode, fileAccess, fileShare);
 
             StreamWriter WriteText = new StreamWriter(WriteTxtFile, encoding);
 
@@ -124,7 +124,7 @@ namespace Common
         public static void WriteLine(string FilePath, string Text, FileMode fileMode, FileAccess fileAccess, FileShare fileShare, Encoding encoding)
         {
 
-            System.IO.FileStream WriteTxtFile = new FileStream(@FilePath, fileMode, fileAccess, fileShare);
+            System.IO.FileStream WriteTxtFile = new FileStream(FilePath, fileMode, fileAccess, fileShare);
 
             StreamWriter WriteText = new StreamWriter(WriteTxtFile, encoding);
 
@@ -157,7 +157,7 @@ namespace Common
 
                 //读取文本文件的值到StreamReader
 
-                System.IO.FileStream ReadTxtFile = new FileStream(@FilePath, fileMode, fileAccess, fileShare);
+                System.IO.FileStream ReadTxtFile = new FileStream(FilePath, fileMode, fileAccess, fileShare);
 
                 StreamReader ReadText = new StreamReader(ReadTxtFile, encoding);
 

@@ -35,9 +35,7 @@ namespace Common
         {
             using (FileStream fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read))
             {
-                Encoding r = GetType(fs);
-                fs.Close();
-                return r;
+                return GetType(fs);
             }
         }
         /// <summary> 

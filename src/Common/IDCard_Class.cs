@@ -72,7 +72,7 @@ namespace Common
 
         public static bool CheckIDCard(string number)
         {
-            bool flag = false;
+            bool isValid = false;
 
             // Inputs shorter than 2 characters return false. A null input throws
             // NullReferenceException. SortedList returns null for a missing key, so an unknown
@@ -110,17 +110,17 @@ namespace Common
 
                         if (rg.IsMatch(number))
                         {
-                            flag = true;
+                            isValid = true;
                         }
                         else
                         {
-                            flag = false;
+                            isValid = false;
                         }
                     }
                     else
                     {
                         
-                        flag = false;
+                        isValid = false;
                     }
                     #endregion
 
@@ -165,30 +165,30 @@ namespace Common
                             // A lowercase x counts as the uppercase X.
                             if (id_jym == Charnumber[17].ToString().ToUpper())
                             {
-                                flag = true;
+                                isValid = true;
                             }
                             else
                             {
-                                flag = false;
+                                isValid = false;
                             }
                         }
                         else
                         {
-                            flag = false;
+                            isValid = false;
                         }
                     }
                     else
                     {
-                        flag = false;
+                        isValid = false;
                     }
                     #endregion
 
                     break;
                 default:
-                    flag = false;
+                    isValid = false;
                     break;
             }
-            return flag;
+            return isValid;
         }
     }
 }

@@ -43,11 +43,11 @@ namespace Common
         {
             int sexagenaryYear = chinseCaleander.GetSexagenaryYear(dateTime);
 
-            int terrestrailBranchValue = chinseCaleander.GetTerrestrialBranch(sexagenaryYear);
+            int terrestrialBranchValue = chinseCaleander.GetTerrestrialBranch(sexagenaryYear);
 
             // GetTerrestrialBranch returns 1 to 12, hence the minus one; branch 1 gives the first
             // character.
-            return TreeYear.Substring(terrestrailBranchValue - 1, 1);
+            return TreeYear.Substring(terrestrialBranchValue - 1, 1);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Web;
 using System.Net;
-using Common;
 
 namespace Common {
     public class Request {
@@ -31,15 +30,15 @@ namespace Common {
                     Reader.Close();
                 }
             } catch (Exception e) {
-                s = e.Message.ToString();
+                s = e.Message;
                 string CurentUrl = "";
                 try {
-                    CurentUrl = System.Web.HttpContext.Current.Request.ServerVariables["SCRIPT_NAME"].ToString().Trim();
+                    CurentUrl = System.Web.HttpContext.Current.Request.ServerVariables["SCRIPT_NAME"].Trim();
                 } catch {
                 }
                 string ServerName = "";
                 try {
-                    ServerName = System.Web.HttpContext.Current.Request.ServerVariables["HTTP_HOST"].ToString().Trim();
+                    ServerName = System.Web.HttpContext.Current.Request.ServerVariables["HTTP_HOST"].Trim();
                 } catch {
                 }
                 string ErrorUrl = "http://" + ServerName + CurentUrl;
@@ -96,25 +95,23 @@ namespace Common {
                 Http.ContentLength = bays.Length;
                 using (Stream sendstream = Http.GetRequestStream()) {
                     sendstream.Write(bays, 0, bays.Length);
-                    sendstream.Close();
-                    sendstream.Dispose();
                 }
                 using (HttpWebResponse WebResp = (HttpWebResponse)Http.GetResponse()) {
                     StreamReader remoteStream = new StreamReader(WebResp.GetResponseStream(), encoding);
-                    s = remoteStream.ReadToEnd().ToString();
+                    s = remoteStream.ReadToEnd();
                     remoteStream.Close();
                     remoteStream.Dispose();
                 }
             } catch (Exception e) {
-                s = e.Message.ToString();
+                s = e.Message;
                 string CurentUrl = "";
                 try {
-                    CurentUrl = System.Web.HttpContext.Current.Request.ServerVariables["SCRIPT_NAME"].ToString().Trim();
+                    CurentUrl = System.Web.HttpContext.Current.Request.ServerVariables["SCRIPT_NAME"].Trim();
                 } catch {
                 }
                 string ServerName = "";
                 try {
-                    ServerName = System.Web.HttpContext.Current.Request.ServerVariables["HTTP_HOST"].ToString().Trim();
+                    ServerName = System.Web.HttpContext.Current.Request.ServerVariables["HTTP_HOST"].Trim();
                 } catch {
                 }
                 string ErrorUrl = "http://" + ServerName + CurentUrl;
