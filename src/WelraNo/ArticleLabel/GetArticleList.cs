@@ -1714,7 +1714,7 @@ namespace WelraNo.ArticleLabel
 		/// </summary>
 		private void MaxPerPage_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string ss = ((System.Web.UI.WebControls.ListItem)MaxPerPage_comboBox.SelectedItem).Value.ToString();
+			string ss = ((System.Web.UI.WebControls.ListItem)MaxPerPage_comboBox.SelectedItem).Value;
 			switch (ss)
 			{
 				case "0":
@@ -1779,7 +1779,7 @@ namespace WelraNo.ArticleLabel
 		}
 		private void ContentLen_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string ss = ((System.Web.UI.WebControls.ListItem)ContentLen_comboBox.SelectedItem).Value.ToString();
+			string ss = ((System.Web.UI.WebControls.ListItem)ContentLen_comboBox.SelectedItem).Value;
 			switch (ss)
 			{
 				case "0":
@@ -1808,7 +1808,7 @@ namespace WelraNo.ArticleLabel
 		}
 		private void TitleLen_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string ss = ((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value.ToString();
+			string ss = ((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value;
 			switch (ss)
 			{
 				case "0":
@@ -1841,7 +1841,7 @@ namespace WelraNo.ArticleLabel
 		/// </summary>
 		private void DateNum_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string ss = ((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value.ToString();
+			string ss = ((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value;
 			switch (ss)
 			{
 				case "0":
@@ -1872,7 +1872,7 @@ namespace WelraNo.ArticleLabel
 		}
 		private void ItemNum_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string ss = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString();
+			string ss = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value;
 			switch (ss)
 			{
 				case "0":
@@ -1902,7 +1902,7 @@ namespace WelraNo.ArticleLabel
 		}
 		private void iSpecialID_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string ss = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+			string ss = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value;
 			switch (ss)
 			{
 				case "0":
@@ -1942,7 +1942,7 @@ namespace WelraNo.ArticleLabel
 		/// </summary>
 		private void iNodeID_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string ss = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+			string ss = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value;
 			switch (ss)
 			{
 				case "0":
@@ -2131,7 +2131,7 @@ namespace WelraNo.ArticleLabel
 			#region 栏目ID相关代码
 			string iNodeID_str;
 			char[] chr1;
-			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value.ToString())) 
+			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value)) 
 			{
 				if (string.IsNullOrEmpty(iNodeID_textBox.Text.Trim())) 
 				{
@@ -2159,7 +2159,7 @@ namespace WelraNo.ArticleLabel
 			else
 			{
 				// The fixed choices store their Value as-is: "0", "-1" or "-2".
-				_iNodeID = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+				_iNodeID = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value;
 			}
 			#endregion
 
@@ -2168,7 +2168,7 @@ namespace WelraNo.ArticleLabel
 			_IncludeChild = (IncludeChild_radioButton1.Checked  ?  true : false);
 
 			#region 专题ID
-			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString())) 
+			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value)) 
 			{
 				if (string.IsNullOrEmpty(iSpecialID_textBox.Text.Trim())) 
 				{
@@ -2194,14 +2194,14 @@ namespace WelraNo.ArticleLabel
 			}
 			else
 			{
-				_iSpecialID = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+				_iSpecialID = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value;
 			}
 			#endregion
 
 
 
 			#region 显示数目
-			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString())) 
+			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value)) 
 			{
 				if (string.IsNullOrEmpty(ItemNum_textBox.Text.Trim())) 
 				{
@@ -2221,7 +2221,7 @@ namespace WelraNo.ArticleLabel
 			else
 			{
 				// The fixed item's Value is "0", so this parse yields 0, meaning show everything.
-				_ItemNum = int.Parse(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString());
+				_ItemNum = int.Parse(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value);
 			}
 			#endregion
 
@@ -2229,10 +2229,10 @@ namespace WelraNo.ArticleLabel
 			_UrlType = UrlType_radioButton.Checked ? 0 : 1;
 
 			_IsHot = (IsHot_radioButton.Checked  ?  true : false);
-			_IsElite = (IsElite_radioButton.Checked  ? true : false);
+			_IsElite = IsElite_radioButton.Checked;
 
 			#region 指定日期范围
-			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value.ToString())) 
+			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value)) 
 			{
 				if (string.IsNullOrEmpty(DateNum_textBox.Text.Trim())) 
 				{
@@ -2252,14 +2252,14 @@ namespace WelraNo.ArticleLabel
 			else
 			{
 				// Likewise 0 here means no date limit.
-				_DateNum = int.Parse(((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value.ToString());
+				_DateNum = int.Parse(((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value);
 			}
 			#endregion
 
 
 
 			#region 标题最多字符数相关
-			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value.ToString())) 
+			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value)) 
 			{
 				if (string.IsNullOrEmpty(TitleLen_textBox.Text.Trim())) 
 				{
@@ -2278,12 +2278,12 @@ namespace WelraNo.ArticleLabel
 			}
 			else
 			{
-				_TitleLen = int.Parse(((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value.ToString());
+				_TitleLen = int.Parse(((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value);
 			}
 			#endregion
 
 			#region 内容最多字符数相关
-			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)ContentLen_comboBox.SelectedItem).Value.ToString())) 
+			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)ContentLen_comboBox.SelectedItem).Value)) 
 			{
 				if (string.IsNullOrEmpty(ContentLen_textBox.Text.Trim())) 
 				{
@@ -2302,35 +2302,35 @@ namespace WelraNo.ArticleLabel
 			}
 			else
 			{
-				_ContentLen = int.Parse(((System.Web.UI.WebControls.ListItem)ContentLen_comboBox.SelectedItem).Value.ToString());
+				_ContentLen = int.Parse(((System.Web.UI.WebControls.ListItem)ContentLen_comboBox.SelectedItem).Value);
 			}
 			#endregion
 			
-			_ShowNodeName = (ShowNodeName_radioButton.Checked  ? true : false);
+			_ShowNodeName = ShowNodeName_radioButton.Checked;
 			
 			// These parse the selected Value from the fixed lists above, so no user-typed text
 			// reaches int.Parse on this path.
-			_ShowPropertyType = int.Parse(((System.Web.UI.WebControls.ListItem)ShowPropertyType_comboBox.SelectedItem).Value.ToString());
+			_ShowPropertyType = int.Parse(((System.Web.UI.WebControls.ListItem)ShowPropertyType_comboBox.SelectedItem).Value);
 			
-			_ShowIncludePic = (ShowIncludePic_radioButton.Checked  ? true : false);
+			_ShowIncludePic = ShowIncludePic_radioButton.Checked;
 
-			_ShowAuthor = (ShowAuthor_radioButton.Checked  ? true : false);
+			_ShowAuthor = ShowAuthor_radioButton.Checked;
 
-			_ShowDateType = int.Parse(((System.Web.UI.WebControls.ListItem)ShowDateType_comboBox.SelectedItem).Value.ToString());
+			_ShowDateType = int.Parse(((System.Web.UI.WebControls.ListItem)ShowDateType_comboBox.SelectedItem).Value);
 
-			_ShowHits = (ShowHits_radioButton.Checked  ? true : false);
+			_ShowHits = ShowHits_radioButton.Checked;
 
-			_ShowHotSign = (ShowHotSign_radioButton.Checked  ? true : false);
-			_ShowNewSign = (ShowNewSign_radioButton.Checked  ? true : false);
-			_ShowTips = (ShowTips_radioButton.Checked  ? true : false);
-			_ShowCommentLink = (ShowCommentLink_radioButton.Checked  ? true : false);
+			_ShowHotSign = ShowHotSign_radioButton.Checked;
+			_ShowNewSign = ShowNewSign_radioButton.Checked;
+			_ShowTips = ShowTips_radioButton.Checked;
+			_ShowCommentLink = ShowCommentLink_radioButton.Checked;
 			
 			
 			// UsePage is captured independently of MaxPerPage. The per-page count is validated
 			// even when paging is off.
-			_UsePage = (UsePage_radioButton.Checked  ? true : false);
+			_UsePage = UsePage_radioButton.Checked;
 			#region 每页显示的数量
-			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)MaxPerPage_comboBox.SelectedItem).Value.ToString())) 
+			if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)MaxPerPage_comboBox.SelectedItem).Value)) 
 			{
 				if (string.IsNullOrEmpty(MaxPerPage_textBox.Text.Trim())) 
 				{
@@ -2350,7 +2350,7 @@ namespace WelraNo.ArticleLabel
 			else
 			{
 				// A Value of "0" stands for using the system's configured page size.
-				_MaxPerPage = int.Parse(((System.Web.UI.WebControls.ListItem)MaxPerPage_comboBox.SelectedItem).Value.ToString());
+				_MaxPerPage = int.Parse(((System.Web.UI.WebControls.ListItem)MaxPerPage_comboBox.SelectedItem).Value);
 			}
 			#endregion
 

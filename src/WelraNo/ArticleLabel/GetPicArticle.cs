@@ -228,7 +228,7 @@ namespace WelraNo.ArticleLabel
         {
             // The cast assumes every item is a ListItem, which holds because only the DataBind
             // methods add items. A Value matching neither case leaves visibility unchanged.
-            switch (((ListItem)ContentLen_comboBox.SelectedItem).Value.ToString())
+            switch (((ListItem)ContentLen_comboBox.SelectedItem).Value)
             {
                 case "0":
                     ContentLen_textBox.Visible = false;
@@ -256,7 +256,7 @@ namespace WelraNo.ArticleLabel
         /// </summary>
         private void TitleLen_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (((ListItem)TitleLen_comboBox.SelectedItem).Value.ToString())
+            switch (((ListItem)TitleLen_comboBox.SelectedItem).Value)
             {
                 case "0":
                     TitleLen_textBox.Visible = false;
@@ -285,7 +285,7 @@ namespace WelraNo.ArticleLabel
         /// </summary>
         private void DateNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (((ListItem)DateNum_comboBox.SelectedItem).Value.ToString())
+            switch (((ListItem)DateNum_comboBox.SelectedItem).Value)
             {
                 case "0":
                     DateNum_panel.Visible = false;
@@ -317,7 +317,7 @@ namespace WelraNo.ArticleLabel
         /// </summary>
         private void ItemNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString())
+            switch (((ListItem)ItemNum_comboBox.SelectedItem).Value)
             {
                 case "0":
                     ItemNum_textBox.Visible = false;
@@ -346,7 +346,7 @@ namespace WelraNo.ArticleLabel
         /// </summary>
         private void iSpecialID_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (((ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString())
+            switch (((ListItem)iSpecialID_comboBox.SelectedItem).Value)
             {
                 case "0":
                     iSpecialID_tips_label.Visible = false;
@@ -383,7 +383,7 @@ namespace WelraNo.ArticleLabel
         {
             // All three presets hide the ID box and its '|' hint. Only the empty-Value item shows
             // them.
-            switch (((ListItem)iNodeID_comboBox.SelectedItem).Value.ToString())
+            switch (((ListItem)iNodeID_comboBox.SelectedItem).Value)
             {
                 case "0":
                     iNodeID_tips_label.Visible = false;
@@ -443,7 +443,7 @@ namespace WelraNo.ArticleLabel
             // In every combo on this form, an item whose Value is an empty string means "use the
             // text box". Any other Value is the preset itself. The check for that sentinel has to
             // stay in step with the items added in the DataBind methods.
-            if (string.IsNullOrEmpty(((ListItem)iNodeID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)iNodeID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(iNodeID_textBox.Text.Trim()))
                 {
@@ -474,18 +474,18 @@ namespace WelraNo.ArticleLabel
             {
                 // Presets are passed on as-is: "0", "-1" or "-2". Only these non-positive values
                 // reach iNodeID; typed IDs are always positive.
-                _iNodeID = ((ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+                _iNodeID = ((ListItem)iNodeID_comboBox.SelectedItem).Value;
             }
             #endregion
 
             #region 是否包含栏目下面的所有下级子栏目
             // Whether child sections are included depends only on the first button of its pair.
             // The second button is the default, so the default is false.
-            _IncludeChild = IncludeChild_radioButton1.Checked ? true : false;
+            _IncludeChild = IncludeChild_radioButton1.Checked;
             #endregion
 
             #region 专题ID
-            if (string.IsNullOrEmpty(((ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)iSpecialID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(iSpecialID_textBox.Text.Trim()))
                 {
@@ -510,12 +510,12 @@ namespace WelraNo.ArticleLabel
             else
             {
                 // The preset "0" means no topic.
-                _iSpecialID = ((ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+                _iSpecialID = ((ListItem)iSpecialID_comboBox.SelectedItem).Value;
             }
             #endregion
 
             #region 显示数目
-            if (string.IsNullOrEmpty(((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)ItemNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(ItemNum_textBox.Text.Trim()))
                 {
@@ -537,23 +537,23 @@ namespace WelraNo.ArticleLabel
             else
             {
                 // The only preset here is "0", which means show every item.
-                _ItemNum = int.Parse(((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString());
+                _ItemNum = int.Parse(((ListItem)ItemNum_comboBox.SelectedItem).Value);
             }
             #endregion
 
             #region 是否显示热门文章
             // False unless the hot-articles button is checked; the default button shows all
             // articles.
-            _IsHot = IsHot_radioButton.Checked ? true : false;
+            _IsHot = IsHot_radioButton.Checked;
             #endregion
 
             #region 是否显示推荐文章
             // False unless the recommended-articles button is checked.
-            _IsElite = IsElite_radioButton.Checked ? true : false;
+            _IsElite = IsElite_radioButton.Checked;
             #endregion
 
             #region 日期范围
-            if (string.IsNullOrEmpty(((ListItem)DateNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)DateNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(DateNum_textBox.Text.Trim()))
                 {
@@ -573,7 +573,7 @@ namespace WelraNo.ArticleLabel
             else
             {
                 // The preset "0" means no date limit.
-                _DateNum = int.Parse(((ListItem)DateNum_comboBox.SelectedItem).Value.ToString());
+                _DateNum = int.Parse(((ListItem)DateNum_comboBox.SelectedItem).Value);
             }
             #endregion
 
@@ -610,7 +610,7 @@ namespace WelraNo.ArticleLabel
             #endregion
 
             #region 标题最多字符数
-            if (string.IsNullOrEmpty(((ListItem)TitleLen_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)TitleLen_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(TitleLen_textBox.Text.Trim()))
                 {
@@ -630,12 +630,12 @@ namespace WelraNo.ArticleLabel
             else
             {
                 // The preset "0" means the full title.
-                _TitleLen = int.Parse(((ListItem)TitleLen_comboBox.SelectedItem).Value.ToString());
+                _TitleLen = int.Parse(((ListItem)TitleLen_comboBox.SelectedItem).Value);
             }
             #endregion
 
             #region 内容最多字符数
-            if (string.IsNullOrEmpty(((ListItem)ContentLen_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)ContentLen_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(ContentLen_textBox.Text.Trim()))
                 {
@@ -655,13 +655,13 @@ namespace WelraNo.ArticleLabel
             else
             {
                 // The preset "0" means no summary.
-                _ContentLen = int.Parse(((ListItem)ContentLen_comboBox.SelectedItem).Value.ToString());
+                _ContentLen = int.Parse(((ListItem)ContentLen_comboBox.SelectedItem).Value);
             }
             #endregion
 
             #region 是否显示作者、更新时间、点击数等提示信息
             // False by default, because the designer checks the "don't show" button.
-            _ShowTips = ShowTips_radioButton.Checked ? true : false;
+            _ShowTips = ShowTips_radioButton.Checked;
             #endregion
 
             #region 每行的列数

@@ -101,7 +101,7 @@ namespace WelraNo.ArticleLabel
         /// </summary>
         private void TitleLen_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string code = ((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value.ToString();
+            string code = ((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value;
             switch (code)
             {
                 case "0":
@@ -132,7 +132,7 @@ namespace WelraNo.ArticleLabel
         /// </summary>
         private void DateNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string code = ((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value.ToString();
+            string code = ((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value;
             switch (code)
             {
                 case "0":
@@ -161,7 +161,7 @@ namespace WelraNo.ArticleLabel
 
         private void ItemNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string code = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString();
+            string code = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value;
             switch (code)
             {
                 case "0":
@@ -189,7 +189,7 @@ namespace WelraNo.ArticleLabel
 
         private void iSpecialID_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string code = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+            string code = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value;
             switch (code)
             {
                 case "0":
@@ -225,7 +225,7 @@ namespace WelraNo.ArticleLabel
         /// </summary>
         private void iNodeID_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string code = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+            string code = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value;
             switch (code)
             {
                 case "0":
@@ -345,7 +345,7 @@ namespace WelraNo.ArticleLabel
         private void button1_Click(object sender, EventArgs e)
         {
             //栏目参数验证
-            string iNodeIDValue = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+            string iNodeIDValue = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value;
             // An empty Value marks the "section ID" option. The text box is read only in that
             // case.
             if (string.IsNullOrEmpty(iNodeIDValue))
@@ -375,11 +375,11 @@ namespace WelraNo.ArticleLabel
             }
 
             //包含子栏目参数验证
-            _IncludeChild = IncludeChild_radioButton1.Checked ? true : false;
+            _IncludeChild = IncludeChild_radioButton1.Checked;
 
 
             //专题参数验证
-            string iSpecialIDValue = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+            string iSpecialIDValue = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value;
             // This follows the same rules as the section list, but with no parent or root presets.
             if (string.IsNullOrEmpty(iSpecialIDValue))
             {
@@ -404,7 +404,7 @@ namespace WelraNo.ArticleLabel
             }
 
             //显示数目参数验证
-            string ItemNumValue = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString();
+            string ItemNumValue = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value;
             // An empty Value means a typed count that must be a positive integer. Otherwise the
             // preset "0" is stored.
             if (string.IsNullOrEmpty(ItemNumValue))
@@ -422,13 +422,13 @@ namespace WelraNo.ArticleLabel
             _UrlType = UrlType_radioButton.Checked ? 0 : 1;
 
             //a.显示热门文章参数
-            _IsHot = IsHot_radioButton.Checked ? true : false;
+            _IsHot = IsHot_radioButton.Checked;
 
             //b.显示推荐文章参数
-            _IsElite = IsElite_radioButton.Checked ? true : false;
+            _IsElite = IsElite_radioButton.Checked;
 
             //日期范围参数
-            string DateNumValue = ((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value.ToString();
+            string DateNumValue = ((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value;
             // The number typed here is a count of days, as the "天内的" label beside it shows. The
             // preset "0" means no date limit.
             if (string.IsNullOrEmpty(DateNumValue))
@@ -453,7 +453,7 @@ namespace WelraNo.ArticleLabel
             _ImgHeight = int.Parse(ImgHeight_textBox.Text.Trim());
 
             //标题最多字符数参数
-            string TitleLenValue = ((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value.ToString();
+            string TitleLenValue = ((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value;
             // 0 means the full title is shown. A typed value must be greater than 0.
             if (string.IsNullOrEmpty(TitleLenValue))
             {
@@ -474,7 +474,7 @@ namespace WelraNo.ArticleLabel
             _TimeOut = int.Parse(TimeOut_textBox.Text.Trim());
 
             //效果变换效果参数
-            _effectID = int.Parse(((System.Web.UI.WebControls.ListItem)effectID_comboBox.SelectedItem).Value.ToString());
+            _effectID = int.Parse(((System.Web.UI.WebControls.ListItem)effectID_comboBox.SelectedItem).Value);
 
 
             // The caller must see OK before it reads the properties. Close is reached only after

@@ -66,7 +66,7 @@ namespace WelraNo.CommonForm
         {
             // The combo box is a drop-down list that takes no free text, so SelectedItem is always
             // one of the ListItems.
-            _dateTimeType = ((ListItem)(this.dateTimeType_comboBox.SelectedItem)).Value.ToString();
+            _dateTimeType = ((ListItem)(this.dateTimeType_comboBox.SelectedItem)).Value;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

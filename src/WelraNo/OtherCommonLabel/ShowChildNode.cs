@@ -47,7 +47,7 @@ namespace WelraNo.OtherCommonLabel
         private void ItemNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Only "0" and "" can occur, so the text box shows only for the manual-count entry.
-            string s=((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString();
+            string s=((ListItem)ItemNum_comboBox.SelectedItem).Value;
             switch (s)
             {
                 case "0":
@@ -77,7 +77,7 @@ namespace WelraNo.OtherCommonLabel
 
         private void theNodeID_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string s=((ListItem)theNodeID_comboBox.SelectedItem).Value.ToString();
+            string s=((ListItem)theNodeID_comboBox.SelectedItem).Value;
             switch (s)
             {
                 case "0":
@@ -104,7 +104,7 @@ namespace WelraNo.OtherCommonLabel
         private void button1_Click(object sender, EventArgs e)
         { 
             //栏目ID
-            if (string.IsNullOrEmpty(((ListItem)theNodeID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)theNodeID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(theNodeID_textBox.Text.Trim()))
                 {
@@ -131,11 +131,11 @@ namespace WelraNo.OtherCommonLabel
             else
             {
                 // The preset values are numeric strings, so this parse cannot fail for them.
-                _theNodeID = int.Parse(((ListItem)theNodeID_comboBox.SelectedItem).Value.ToString());
+                _theNodeID = int.Parse(((ListItem)theNodeID_comboBox.SelectedItem).Value);
             }
 
             //显示数目
-            if (string.IsNullOrEmpty(((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)ItemNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(ItemNum_textBox.Text.Trim()))
                 {
@@ -159,7 +159,7 @@ namespace WelraNo.OtherCommonLabel
             }
             else
             {
-                _ItemNum = int.Parse(((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString());
+                _ItemNum = int.Parse(((ListItem)ItemNum_comboBox.SelectedItem).Value);
             }
 
             //显示的属性类型
@@ -208,7 +208,7 @@ namespace WelraNo.OtherCommonLabel
                     _Cols = int.Parse(Cols_textBox.Text.ToString().Trim());
                     // True when "显示" is checked. The ternary is equivalent to the Checked value
                     // itself.
-                    _ShowChildNum = ShowChildNum_radioButton1.Checked ? true : false;
+                    _ShowChildNum = ShowChildNum_radioButton1.Checked;
                     // Empty CSS names are allowed because both are optional fields.
                     _CssName = this.CssName_textBox.Text.ToString().Trim();
                     _CurrentNodeCss = this.CurrentNodeCss_textBox.Text.ToString().Trim();

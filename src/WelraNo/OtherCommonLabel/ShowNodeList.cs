@@ -29,7 +29,7 @@ namespace WelraNo.OtherCommonLabel
         {
             // Items are web ListItem objects in a WinForms combo. The cast must match the type
             // added in Depth_comboBox_DataBind.
-            string str = ((System.Web.UI.WebControls.ListItem)Depth_comboBox.SelectedItem).Value.ToString();
+            string str = ((System.Web.UI.WebControls.ListItem)Depth_comboBox.SelectedItem).Value;
             switch (str)
             {
                 // "0" hides the box; the empty value shows it for typed input. Any other value
@@ -69,7 +69,7 @@ namespace WelraNo.OtherCommonLabel
 
         private void ItemNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString();
+            string str = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value;
             switch (str)
             {
                 case "0":
@@ -99,7 +99,7 @@ namespace WelraNo.OtherCommonLabel
 
         private void theNodeID_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str = ((System.Web.UI.WebControls.ListItem)theNodeID_comboBox.SelectedItem).Value.ToString();
+            string str = ((System.Web.UI.WebControls.ListItem)theNodeID_comboBox.SelectedItem).Value;
             // Each fixed choice hides the box; only the empty value shows it.
             switch (str)
             {
@@ -129,7 +129,7 @@ namespace WelraNo.OtherCommonLabel
         {
             // An empty item value means "type a number"; only that branch reads the text box. The
             // fixed items 0, -1 and -2 are parsed straight from the item value.
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)theNodeID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)theNodeID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(theNodeID_textBox.Text.Trim()))
                 {
@@ -152,10 +152,10 @@ namespace WelraNo.OtherCommonLabel
             else
             {
                 // Reached only for "0", "-1" or "-2", which always parse.
-                _theNodeID = int.Parse(((System.Web.UI.WebControls.ListItem)theNodeID_comboBox.SelectedItem).Value.ToString());
+                _theNodeID = int.Parse(((System.Web.UI.WebControls.ListItem)theNodeID_comboBox.SelectedItem).Value);
             }
 
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(ItemNum_textBox.Text.Trim()))
                 {
@@ -175,10 +175,10 @@ namespace WelraNo.OtherCommonLabel
             else
             {
                 // Here the value is always "0", which stands for "show all".
-                _ItemNum = int.Parse(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString());
+                _ItemNum = int.Parse(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value);
             }
 
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)Depth_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)Depth_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(Depth_textBox.Text.Trim()))
                 {
@@ -198,7 +198,7 @@ namespace WelraNo.OtherCommonLabel
             else
             {
                 // Here the value is always "0", which stands for all levels.
-                _Depth = int.Parse(((System.Web.UI.WebControls.ListItem)Depth_comboBox.SelectedItem).Value.ToString());
+                _Depth = int.Parse(((System.Web.UI.WebControls.ListItem)Depth_comboBox.SelectedItem).Value);
             }
 
             if (ShowPropertyType_radioButton1.Checked) 

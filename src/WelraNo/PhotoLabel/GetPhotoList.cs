@@ -215,7 +215,7 @@ namespace WelraNo.PhotoLabel
         {
             // Every item added to these combo boxes is a ListItem. The cast fails if an item of
             // any other type is added.
-            string strValue = ((System.Web.UI.WebControls.ListItem)this.MaxPerPage_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((System.Web.UI.WebControls.ListItem)this.MaxPerPage_comboBox.SelectedItem).Value;
             // Any value other than "0" or "" leaves visibility as it was.
             switch (strValue)
             {
@@ -267,7 +267,7 @@ namespace WelraNo.PhotoLabel
 
         private void ContentLen_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string strValue = ((System.Web.UI.WebControls.ListItem)this.ContentLen_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((System.Web.UI.WebControls.ListItem)this.ContentLen_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -289,7 +289,7 @@ namespace WelraNo.PhotoLabel
 
         private void TitleLen_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string strValue = ((System.Web.UI.WebControls.ListItem)this.TitleLen_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((System.Web.UI.WebControls.ListItem)this.TitleLen_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -313,7 +313,7 @@ namespace WelraNo.PhotoLabel
 
         private void DateNum_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string strValue = ((System.Web.UI.WebControls.ListItem)this.DateNum_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((System.Web.UI.WebControls.ListItem)this.DateNum_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -339,7 +339,7 @@ namespace WelraNo.PhotoLabel
 
         private void ItemNum_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string strValue = ((System.Web.UI.WebControls.ListItem)this.ItemNum_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((System.Web.UI.WebControls.ListItem)this.ItemNum_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -362,7 +362,7 @@ namespace WelraNo.PhotoLabel
 
         private void iSpecialID_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string strValue = ((System.Web.UI.WebControls.ListItem)this.iSpecialID_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((System.Web.UI.WebControls.ListItem)this.iSpecialID_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -391,7 +391,7 @@ namespace WelraNo.PhotoLabel
 
         private void iNodeID_comboBox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string strValue = ((System.Web.UI.WebControls.ListItem)this.iNodeID_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((System.Web.UI.WebControls.ListItem)this.iNodeID_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 // All three preset codes hide the ID list entry. Only the empty value shows it.
@@ -610,7 +610,7 @@ namespace WelraNo.PhotoLabel
             #region 判断栏目ID列表是否输入正确
 
             // An empty value means the user chose to type IDs instead of a preset.
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.iNodeID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.iNodeID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(this.iNodeID_textBox.Text.Trim()))
                 {
@@ -636,19 +636,19 @@ namespace WelraNo.PhotoLabel
             }
             else
             {
-                _iNodeID = ((System.Web.UI.WebControls.ListItem)this.iNodeID_comboBox.SelectedItem).Value.ToString();
+                _iNodeID = ((System.Web.UI.WebControls.ListItem)this.iNodeID_comboBox.SelectedItem).Value;
             }
 
             // True only when the "包含子栏目" button is checked. The default is not to include child
             // sections.
-            _IncludeChild = (IncludeChild_radioButton1.Checked) ? true : false;
+            _IncludeChild = IncludeChild_radioButton1.Checked;
 
             #endregion
 
             #region 判断专题ID列表是否输入正确
 
             // Same pattern as the section IDs. A preset returns "0", meaning no special topic.
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.iSpecialID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.iSpecialID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(this.iSpecialID_textBox.Text.Trim()))
                 {
@@ -672,14 +672,14 @@ namespace WelraNo.PhotoLabel
             }
             else
             {
-                _iSpecialID = ((System.Web.UI.WebControls.ListItem)this.iSpecialID_comboBox.SelectedItem).Value.ToString();
+                _iSpecialID = ((System.Web.UI.WebControls.ListItem)this.iSpecialID_comboBox.SelectedItem).Value;
             }
 
             #endregion
 
             #region 判断显示数目是否输入正确
 
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.ItemNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.ItemNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(this.ItemNum_textBox.Text.Trim()))
                 {
@@ -700,7 +700,7 @@ namespace WelraNo.PhotoLabel
             else
             {
                 // The preset parses to 0, meaning all items.
-                _ItemNum = int.Parse(((System.Web.UI.WebControls.ListItem)this.ItemNum_comboBox.SelectedItem).Value.ToString());
+                _ItemNum = int.Parse(((System.Web.UI.WebControls.ListItem)this.ItemNum_comboBox.SelectedItem).Value);
             }
 
             #endregion
@@ -709,12 +709,12 @@ namespace WelraNo.PhotoLabel
             // the absolute-URL button gives 1.
             _UrlType = (UrlType_radioButton.Checked) ? 0 : 1;
             // True only when the hot-only button is checked. The default shows all photos.
-            _IsHot = (IsHot_radioButton.Checked) ? true : false;
-            _IsElite = (IsElite_radioButton.Checked) ? true : false;
+            _IsHot = IsHot_radioButton.Checked;
+            _IsElite = IsElite_radioButton.Checked;
 
             #region 判断日期范围是否输入正确
 
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.DateNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.DateNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(this.DateNum_textBox.Text.Trim()))
                 {
@@ -733,14 +733,14 @@ namespace WelraNo.PhotoLabel
             else
             {
                 // The preset 0 means no date limit. A typed value is a number of days.
-                _DateNum = int.Parse(((System.Web.UI.WebControls.ListItem)this.DateNum_comboBox.SelectedItem).Value.ToString());
+                _DateNum = int.Parse(((System.Web.UI.WebControls.ListItem)this.DateNum_comboBox.SelectedItem).Value);
             }
             #endregion
 
 
             #region 判断标题最多字符数是否输入正确
 
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.TitleLen_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.TitleLen_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(this.TitleLen_textBox.Text.Trim()))
                 {
@@ -760,14 +760,14 @@ namespace WelraNo.PhotoLabel
             {
                 // The preset 0 means the full title is shown. A typed value is a maximum character
                 // count.
-                _TitleLen = int.Parse(((System.Web.UI.WebControls.ListItem)this.TitleLen_comboBox.SelectedItem).Value.ToString());
+                _TitleLen = int.Parse(((System.Web.UI.WebControls.ListItem)this.TitleLen_comboBox.SelectedItem).Value);
             }
 
             #endregion
 
             #region 判断内容最多字符数是否输入正确
 
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.ContentLen_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.ContentLen_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(this.ContentLen_textBox.Text.Trim()))
                 {
@@ -787,31 +787,31 @@ namespace WelraNo.PhotoLabel
             {
                 // The preset 0 means no summary. A typed value is the summary's maximum character
                 // count.
-                _ContentLen = int.Parse(((System.Web.UI.WebControls.ListItem)this.ContentLen_comboBox.SelectedItem).Value.ToString());
+                _ContentLen = int.Parse(((System.Web.UI.WebControls.ListItem)this.ContentLen_comboBox.SelectedItem).Value);
             }
 
             #endregion
 
-            _ShowNodeName = (ShowNodeName_radioButton.Checked) ? true : false;
+            _ShowNodeName = ShowNodeName_radioButton.Checked;
             // The value comes straight from the list, so it is always one of 0 to 11.
-            _ShowPropertyType = int.Parse(((System.Web.UI.WebControls.ListItem)this.ShowPropertyType_comboBox.SelectedItem).Value.ToString());
-            _ShowIncludePic = (ShowIncludePic_radioButton.Checked) ? true : false;
-            _ShowAuthor = (ShowAuthor_radioButton.Checked) ? true : false;
+            _ShowPropertyType = int.Parse(((System.Web.UI.WebControls.ListItem)this.ShowPropertyType_comboBox.SelectedItem).Value);
+            _ShowIncludePic = ShowIncludePic_radioButton.Checked;
+            _ShowAuthor = ShowAuthor_radioButton.Checked;
             // The value is always one of 0 to 3.
-            _ShowDateType = int.Parse(((System.Web.UI.WebControls.ListItem)this.ShowDateType_comboBox.SelectedItem).Value.ToString());
+            _ShowDateType = int.Parse(((System.Web.UI.WebControls.ListItem)this.ShowDateType_comboBox.SelectedItem).Value);
 
-            _ShowHits = (ShowHits_radioButton.Checked) ? true : false;
-            _ShowHotSign = (ShowHotSign_radioButton.Checked) ? true : false;
-            _ShowNewSign = (ShowNewSign_radioButton.Checked) ? true : false;
-            _ShowTips = (ShowTips_radioButton.Checked) ? true : false;
-            _ShowCommentLink = (ShowCommentLink_radioButton.Checked) ? true : false;
-            _UsePage = (UsePage_radioButton.Checked) ? true : false;
+            _ShowHits = ShowHits_radioButton.Checked;
+            _ShowHotSign = ShowHotSign_radioButton.Checked;
+            _ShowNewSign = ShowNewSign_radioButton.Checked;
+            _ShowTips = ShowTips_radioButton.Checked;
+            _ShowCommentLink = ShowCommentLink_radioButton.Checked;
+            _UsePage = UsePage_radioButton.Checked;
 
             #region 判断每页显示的数量是否输入正确
 
             // Checked even when paging is off, so an empty custom box blocks the dialog regardless
             // of UsePage.
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.MaxPerPage_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)this.MaxPerPage_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(this.MaxPerPage_textBox.Text.Trim()))
                 {
@@ -830,7 +830,7 @@ namespace WelraNo.PhotoLabel
             else
             {
                 // The preset 0 means use the system page size.
-                _MaxPerPage = int.Parse(((System.Web.UI.WebControls.ListItem)this.MaxPerPage_comboBox.SelectedItem).Value.ToString());
+                _MaxPerPage = int.Parse(((System.Web.UI.WebControls.ListItem)this.MaxPerPage_comboBox.SelectedItem).Value);
             }
 
             #endregion

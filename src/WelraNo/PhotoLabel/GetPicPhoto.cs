@@ -71,7 +71,7 @@ namespace WelraNo.PhotoLabel
             // The switch keys on the Value strings set in iNodeID_comboBox_DataBind, so a changed
             // value there must be changed here too. Only the "" item, meaning the user types their
             // own IDs, shows the text box and its hint.
-            string strValue = ((ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((ListItem)iNodeID_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -109,7 +109,7 @@ namespace WelraNo.PhotoLabel
         }
         private void iSpecialID_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string strValue = ((ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((ListItem)iSpecialID_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -138,7 +138,7 @@ namespace WelraNo.PhotoLabel
         }
         private void ItemNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string strValue = ((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((ListItem)ItemNum_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -166,7 +166,7 @@ namespace WelraNo.PhotoLabel
         {
             // The panel holds the text box and its surrounding labels, so both are shown or hidden
             // together.
-            string strValue = ((ListItem)DateNum_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((ListItem)DateNum_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -223,7 +223,7 @@ namespace WelraNo.PhotoLabel
         }
         private void TitleLen_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string strValue = ((ListItem)TitleLen_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((ListItem)TitleLen_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -250,7 +250,7 @@ namespace WelraNo.PhotoLabel
         }
         private void ContentLen_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string strValue = ((ListItem)ContentLen_comboBox.SelectedItem).Value.ToString();
+            string strValue = ((ListItem)ContentLen_comboBox.SelectedItem).Value;
             switch (strValue)
             {
                 case "0":
@@ -390,7 +390,7 @@ namespace WelraNo.PhotoLabel
         {
             // A combo item whose Value is "" stands for "user enters a value", so the matching
             // text box is validated. Any other item's Value is used as it stands.
-            if (string.IsNullOrEmpty(((ListItem)iNodeID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)iNodeID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(iNodeID_textBox.Text.Trim()))
                 {
@@ -418,14 +418,14 @@ namespace WelraNo.PhotoLabel
             else
             {
                 // The preset values "0", "-1" and "-2" are passed on as strings, not as numbers.
-                _iNodeID = ((ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+                _iNodeID = ((ListItem)iNodeID_comboBox.SelectedItem).Value;
             }
 
             // IncludeChild, IsHot, IsElite and ShowTips are taken from Checked on one button of
             // each pair. The Tag values in the designer are not used.
-            _IncludeChild = this.IncludeChild_radioButton1.Checked ? true : false;
+            _IncludeChild = this.IncludeChild_radioButton1.Checked;
 
-            if (string.IsNullOrEmpty(((ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)iSpecialID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(iSpecialID_textBox.Text.Trim()))
                 {
@@ -448,10 +448,10 @@ namespace WelraNo.PhotoLabel
             }
             else
             {
-                _iSpecialID = ((ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+                _iSpecialID = ((ListItem)iSpecialID_comboBox.SelectedItem).Value;
             }
 
-            if (string.IsNullOrEmpty(((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)ItemNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(ItemNum_textBox.Text.Trim()))
                 {
@@ -471,12 +471,12 @@ namespace WelraNo.PhotoLabel
             else
             {
                 // The preset Value here is "0", so int.Parse always yields 0.
-                _ItemNum = int.Parse(((ListItem)ItemNum_comboBox.SelectedItem).Value.ToString());
+                _ItemNum = int.Parse(((ListItem)ItemNum_comboBox.SelectedItem).Value);
             }
-            _IsHot = this.IsHot_radioButton.Checked ? true : false;
-            _IsElite = this.IsElite_radioButton.Checked ? true : false;
+            _IsHot = this.IsHot_radioButton.Checked;
+            _IsElite = this.IsElite_radioButton.Checked;
 
-            if (string.IsNullOrEmpty(((ListItem)DateNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)DateNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(DateNum_textBox.Text.Trim()))
                 {
@@ -494,7 +494,7 @@ namespace WelraNo.PhotoLabel
             }
             else
             {
-                _DateNum = int.Parse(((ListItem)DateNum_comboBox.SelectedItem).Value.ToString());
+                _DateNum = int.Parse(((ListItem)DateNum_comboBox.SelectedItem).Value);
             }
 
 
@@ -529,7 +529,7 @@ namespace WelraNo.PhotoLabel
             _ImgHeight = int.Parse(ImgHeight_textBox.Text.Trim());
 
 
-            if (string.IsNullOrEmpty(((ListItem)TitleLen_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)TitleLen_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(TitleLen_textBox.Text.Trim()))
                 {
@@ -547,9 +547,9 @@ namespace WelraNo.PhotoLabel
             }
             else
             {
-                _TitleLen = int.Parse(((ListItem)TitleLen_comboBox.SelectedItem).Value.ToString());
+                _TitleLen = int.Parse(((ListItem)TitleLen_comboBox.SelectedItem).Value);
             }
-            if (string.IsNullOrEmpty(((ListItem)ContentLen_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((ListItem)ContentLen_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(ContentLen_textBox.Text.Trim()))
                 {
@@ -567,10 +567,10 @@ namespace WelraNo.PhotoLabel
             }
             else
             {
-                _ContentLen = int.Parse(((ListItem)ContentLen_comboBox.SelectedItem).Value.ToString());
+                _ContentLen = int.Parse(((ListItem)ContentLen_comboBox.SelectedItem).Value);
             }
 
-            _ShowTips = this.ShowTips_radioButton.Checked ? true : false;
+            _ShowTips = this.ShowTips_radioButton.Checked;
 
             // Cols starts as "1" in the designer. Clearing the box is rejected here.
             if (string.IsNullOrEmpty(Cols_textBox.Text.Trim()))

@@ -104,7 +104,7 @@ namespace WelraNo.PhotoLabel
         {
             // The value string, not the index, picks which controls are visible. Reordering items
             // does not break this, but changing a value does.
-            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value.ToString();
+            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value;
             switch (_comboBox_Value)
             {
                 case "0":
@@ -134,7 +134,7 @@ namespace WelraNo.PhotoLabel
 
         private void DateNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value.ToString();
+            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value;
             switch (_comboBox_Value)
             {
                 case "0":
@@ -168,7 +168,7 @@ namespace WelraNo.PhotoLabel
 
         private void ItemNum_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString();
+            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value;
             switch (_comboBox_Value)
             {
                 case "0":
@@ -198,7 +198,7 @@ namespace WelraNo.PhotoLabel
 
         private void iSpecialID_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value;
             switch (_comboBox_Value)
             {
                 case "0":
@@ -237,7 +237,7 @@ namespace WelraNo.PhotoLabel
         /// </summary>
         private void iNodeID_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+            string _comboBox_Value = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value;
             switch (_comboBox_Value)
             {
                 case "0":
@@ -439,7 +439,7 @@ namespace WelraNo.PhotoLabel
         private void button1_Click(object sender, EventArgs e)
         {
             //栏目ID判断
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value))
             {
                 // Whitespace-only input counts as empty.
                 if (string.IsNullOrEmpty(iNodeID_textBox.Text.Trim()))
@@ -468,13 +468,13 @@ namespace WelraNo.PhotoLabel
             }
             else
             {
-                _iNodeID = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value.ToString();
+                _iNodeID = ((System.Web.UI.WebControls.ListItem)iNodeID_comboBox.SelectedItem).Value;
             }
             // The include-children button has Tag "1", but the value is read from Checked and the
             // Tag is not used.
-            _IncludeChild = IncludeChild_radioButton1.Checked ? true : false;
+            _IncludeChild = IncludeChild_radioButton1.Checked;
             //专题ID判断
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(iSpecialID_textBox.Text.Trim()))
                 {
@@ -500,10 +500,10 @@ namespace WelraNo.PhotoLabel
             else
             {
                 // "0" is stored as a string, which matches the typed form of the topic list.
-                _iSpecialID = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value.ToString();
+                _iSpecialID = ((System.Web.UI.WebControls.ListItem)iSpecialID_comboBox.SelectedItem).Value;
             }
             //显示数目判断
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(ItemNum_textBox.Text.Trim()))
                 {
@@ -527,16 +527,16 @@ namespace WelraNo.PhotoLabel
             else
             {
                 // A value of 0 here means no limit on the count.
-                _ItemNum = int.Parse(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value.ToString());
+                _ItemNum = int.Parse(((System.Web.UI.WebControls.ListItem)ItemNum_comboBox.SelectedItem).Value);
             }
             //Url 类型
             _UrlType = UrlType_radioButton.Checked ? 0 : 1;
             //是否显示热门图片
-            _IsHot = IsHot_radioButton.Checked ? true : false;
+            _IsHot = IsHot_radioButton.Checked;
             //是否显示推荐图片
-            _IsElite = IsElite_radioButton.Checked ? true : false;
+            _IsElite = IsElite_radioButton.Checked;
             //日期范围
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value))
             {
                 // Each check that fails returns at once and leaves DialogResult unset, so the
                 // dialog stays open. Fields set by earlier steps in this click keep their new
@@ -562,7 +562,7 @@ namespace WelraNo.PhotoLabel
             {
                 // A value of 0 means no date limit, which matches the note on the DateNum
                 // property.
-                _DateNum = int.Parse(((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value.ToString());
+                _DateNum = int.Parse(((System.Web.UI.WebControls.ListItem)DateNum_comboBox.SelectedItem).Value);
             }
             //图片宽度
             if (string.IsNullOrEmpty(ImgWidth_textBox.Text.Trim()))
@@ -600,7 +600,7 @@ namespace WelraNo.PhotoLabel
                 _ImgHeight = int.Parse(ImgHeight_textBox.Text.Trim());
             }
             //标题长度
-            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value.ToString()))
+            if (string.IsNullOrEmpty(((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value))
             {
                 if (string.IsNullOrEmpty(TitleLen_textBox.Text.Trim()))
                 {
@@ -622,7 +622,7 @@ namespace WelraNo.PhotoLabel
             else
             {
                 // A value of 0 means the full title is shown, not a length of zero.
-                _TitleLen = int.Parse(((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value.ToString());
+                _TitleLen = int.Parse(((System.Web.UI.WebControls.ListItem)TitleLen_comboBox.SelectedItem).Value);
             }
             //效果变换间隔时间
             if (string.IsNullOrEmpty(TimeOut_textBox.Text.Trim()))
@@ -645,7 +645,7 @@ namespace WelraNo.PhotoLabel
             }
            
             //转换效果
-            _effectID = int.Parse(((System.Web.UI.WebControls.ListItem)effectID_comboBox.SelectedItem).Value.ToString());
+            _effectID = int.Parse(((System.Web.UI.WebControls.ListItem)effectID_comboBox.SelectedItem).Value);
             //关闭界面，返回Ok
             DialogResult = DialogResult.OK;
             // Setting DialogResult already ends a dialog shown with ShowDialog. Close also covers
