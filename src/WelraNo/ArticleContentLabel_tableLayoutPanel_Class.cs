@@ -62,7 +62,7 @@ namespace WelraNo
                   { "{$Article_AddTime}", new string[] { "普通标签", "显示添加时间", "" } },
                   { "{$Article_AddTime(type)}", new string[] { "函数式标签", "显示添加时间", "参数:type:时间日期格式[1-yyyy-MM-dd（默认）/2-yyyy/MM/dd/3-yyyy年MM月dd日/4-MM-dd/5-MM/dd/6-MM月dd日/7-yyyy-MM/8-yyyy/MM/9-yyyy年MM月/10-yyyy年]" } },
                 };
-            Label LabelName_Type_Label;
+            Label Purpose_Label;
             Label Type_Label;
             LinkLabel GetMethod_LabelName_LinkLabel;
             LinkLabel LabelName_LinkLabel;
@@ -71,13 +71,13 @@ namespace WelraNo
                 //为每一个标签构建实例
                 TLP.RowCount++;
                 TLP.RowStyles.Add(new RowStyle(System.Windows.Forms.SizeType.AutoSize));
-                LabelName_Type_Label = new Label();
-                LabelName_Type_Label.Name = "ArticleContentLabel_tableLayoutPanel_label_0_" + (TLP.RowCount - 1);
-                LabelName_Type_Label.Text = item.Value[1];
-                LabelName_Type_Label.Width = 200;
-                LabelName_Type_Label.Height = 30;
-                LabelName_Type_Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-                TLP.Controls.Add(LabelName_Type_Label, 0, TLP.RowCount - 1);
+                Purpose_Label = new Label();
+                Purpose_Label.Name = "ArticleContentLabel_tableLayoutPanel_label_0_" + (TLP.RowCount - 1);
+                Purpose_Label.Text = item.Value[1];
+                Purpose_Label.Width = 200;
+                Purpose_Label.Height = 30;
+                Purpose_Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                TLP.Controls.Add(Purpose_Label, 0, TLP.RowCount - 1);
                 Type_Label = new Label();
                 Type_Label.Name = "ArticleContentLabel_tableLayoutPanel_label_1_" + (TLP.RowCount - 1);
                 Type_Label.Text = item.Value[0];

@@ -39,15 +39,15 @@ namespace WelraNo.ArticleLabel.ArticleListLabel_Show_ClassList
                 label2.Text = p.Value[0];
                 label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 TLP.Controls.Add(label2, 1, TLP.RowCount - 1);
-                LinkLabel pageContent = new LinkLabel();
-                pageContent.Name = "ArticleListLabel_Show_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
-                pageContent.Height = 30;
-                pageContent.Width = 200;
-                pageContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-                pageContent.Text = p.Key;
-                pageContent.Tag = p.Key;
-                pageContent.Click += new System.EventHandler(this.ArticleListLabel_Show_tableLayoutPanel_label_3_i_Click);
-                TLP.Controls.Add(pageContent, 3, TLP.RowCount - 1);
+                LinkLabel LinkLabel_label = new LinkLabel();
+                LinkLabel_label.Name = "ArticleListLabel_Show_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
+                LinkLabel_label.Height = 30;
+                LinkLabel_label.Width = 200;
+                LinkLabel_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                LinkLabel_label.Text = p.Key;
+                LinkLabel_label.Tag = p.Key;
+                LinkLabel_label.Click += new System.EventHandler(this.ArticleListLabel_Show_tableLayoutPanel_label_3_i_Click);
+                TLP.Controls.Add(LinkLabel_label, 3, TLP.RowCount - 1);
             }
         }
 

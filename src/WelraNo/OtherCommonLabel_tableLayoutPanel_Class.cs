@@ -54,77 +54,77 @@ namespace WelraNo
 
                 // Column 3 holds a "view" link that opens a help dialog. It stays hidden unless a
                 // case below wires a handler and shows it.
-                LinkLabel screenTips = new LinkLabel();
-                screenTips.Name = "OtherCommonLabel_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
-                screenTips.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-                TLP.Controls.Add(screenTips, 3, TLP.RowCount - 1);
-                screenTips.Height = 30;
-                screenTips.Text = "查看";
-                screenTips.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-                screenTips.Visible = false;
+                LinkLabel LinkLabel_Show = new LinkLabel();
+                LinkLabel_Show.Name = "OtherCommonLabel_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
+                LinkLabel_Show.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                TLP.Controls.Add(LinkLabel_Show, 3, TLP.RowCount - 1);
+                LinkLabel_Show.Height = 30;
+                LinkLabel_Show.Text = "查看";
+                LinkLabel_Show.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                LinkLabel_Show.Visible = false;
 
                 // Column 4 holds the tag text. Clicking it copies the text once the handler is
                 // attached.
-                LinkLabel pageContent = new LinkLabel();
-                pageContent.Name = "OtherCommonLabel_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
-                pageContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-                TLP.Controls.Add(pageContent, 4, TLP.RowCount - 1);
-                pageContent.Height = 30;
-                pageContent.Width = 200;
-                pageContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                LinkLabel LinkLabel_label = new LinkLabel();
+                LinkLabel_label.Name = "OtherCommonLabel_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
+                LinkLabel_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                TLP.Controls.Add(LinkLabel_label, 4, TLP.RowCount - 1);
+                LinkLabel_label.Height = 30;
+                LinkLabel_label.Width = 200;
+                LinkLabel_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 // Only function tags get a generate link in column 2. Ordinary tags are copyable
                 // straight away.
                 if (p.Value[0] == "函数式标签")
                 {
                     label2.ForeColor = System.Drawing.Color.Blue;
-                    LinkLabel b_product = new LinkLabel();
-                    b_product.Name = "OtherCommonLabel_tableLayoutPanel_label_2_" + (TLP.RowCount - 1);
-                    b_product.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-                    b_product.Text = "生成";
+                    LinkLabel LinkLabel_Button = new LinkLabel();
+                    LinkLabel_Button.Name = "OtherCommonLabel_tableLayoutPanel_label_2_" + (TLP.RowCount - 1);
+                    LinkLabel_Button.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                    LinkLabel_Button.Text = "生成";
                     // Each case must repeat its dictionary key character for character. A key with
                     // no matching case gets a disabled button.
                     switch (p.Key)
                     {
                         case "{$ShowNodeList(theNodeID,ItemNum,Depth,ShowPropertyType,OpenType,ShowChildNum,CssName,CurrentNodeCss)}":
-                            b_product.Tag = pageContent;
-                            b_product.Click += new EventHandler(this.ShowNodeList_LinkLabel_Click);
+                            LinkLabel_Button.Tag = LinkLabel_label;
+                            LinkLabel_Button.Click += new EventHandler(this.ShowNodeList_LinkLabel_Click);
                             break;
                         case "{$ShowChildNode(theNodeID,ItemNum,ShowPropertyType,OpenType,Cols,ShowChildNum,CssName,CurrentNodeCss)}":
-                            b_product.Tag = pageContent;
-                            b_product.Click += new EventHandler(this.ShowChildNode_LinkLabel_Click);
+                            LinkLabel_Button.Tag = LinkLabel_label;
+                            LinkLabel_Button.Click += new EventHandler(this.ShowChildNode_LinkLabel_Click);
                             break;
                         case "【ShowNodesInfo(iNodeID)】自定义内容【/ShowNodesInfo】":
-                            b_product.Tag = pageContent;
-                            b_product.Click += new EventHandler(this.ShowNodesInfo_LinkLabel_Click);
-                            screenTips.Click += new EventHandler(ShowNodesInfo_Label_Show_Click);
-                            screenTips.Visible = true;
+                            LinkLabel_Button.Tag = LinkLabel_label;
+                            LinkLabel_Button.Click += new EventHandler(this.ShowNodesInfo_LinkLabel_Click);
+                            LinkLabel_Show.Click += new EventHandler(ShowNodesInfo_Label_Show_Click);
+                            LinkLabel_Show.Visible = true;
                             break;
                         case "【ShowArticle(iArticleID)】自定义内容【/ShowArticle】":
-                            b_product.Tag = pageContent;
-                            b_product.Click += new EventHandler(this.ShowArticle_LinkLabel_Click);
-                            screenTips.Click += new EventHandler(this.ShowArticle_Label_Show_Click);
-                            screenTips.Visible = true;
+                            LinkLabel_Button.Tag = LinkLabel_label;
+                            LinkLabel_Button.Click += new EventHandler(this.ShowArticle_LinkLabel_Click);
+                            LinkLabel_Show.Click += new EventHandler(this.ShowArticle_Label_Show_Click);
+                            LinkLabel_Show.Visible = true;
                             break;
                         case "【ShowPhoto(iPhotoID)】自定义内容【/ShowPhoto】":
-                            b_product.Tag = pageContent;
-                            b_product.Click += new EventHandler(this.ShowPhoto_LinkLabel_Click);
-                            screenTips.Click += new EventHandler(this.ShowPhoto_Label_Show_Click);
-                            screenTips.Visible = true;
+                            LinkLabel_Button.Tag = LinkLabel_label;
+                            LinkLabel_Button.Click += new EventHandler(this.ShowPhoto_LinkLabel_Click);
+                            LinkLabel_Show.Click += new EventHandler(this.ShowPhoto_Label_Show_Click);
+                            LinkLabel_Show.Visible = true;
                             break;
                         // A disabled button leaves the content cell empty and with no click
                         // handler.
                         default:
-                            b_product.Enabled = false;
+                            LinkLabel_Button.Enabled = false;
                             break;
                     }
-                    TLP.Controls.Add(b_product, 2, TLP.RowCount - 1);
+                    TLP.Controls.Add(LinkLabel_Button, 2, TLP.RowCount - 1);
 
                 }
                 else
                 {
-                    pageContent.Text = p.Key;
-                    pageContent.Tag = p.Key;
-                    pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                    LinkLabel_label.Text = p.Key;
+                    LinkLabel_label.Tag = p.Key;
+                    LinkLabel_label.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 }
 
                 TLP.Controls.Add(label2, 1, TLP.RowCount - 1);
@@ -137,7 +137,7 @@ namespace WelraNo
         /// </summary>
         private void ShowNodeList_LinkLabel_Click(object sender, EventArgs e)
         {
-            Label pageContent = (Label)((LinkLabel)sender).Tag;
+            Label label_0 = (Label)((LinkLabel)sender).Tag;
             // Detached and attached again only on OK. This keeps exactly one copy handler on the
             // cell across repeated generates, and a cancel leaves the cell as it was.
 
@@ -145,85 +145,85 @@ namespace WelraNo
             ShowNodeList.ShowDialog();
             if (ShowNodeList.DialogResult == DialogResult.OK)
             {
-                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 // The flag is written in lowercase as "true" or "false" rather than bool's own
                 // "True" or "False". With empty CSS values the tag ends in ",,)}" or ",)}".
-                pageContent.Text = "{$ShowNodeList(" + ShowNodeList.theNodeID + "," + ShowNodeList.ItemNum + "," +
+                label_0.Text = "{$ShowNodeList(" + ShowNodeList.theNodeID + "," + ShowNodeList.ItemNum + "," +
                     ShowNodeList.Depth + "," + ShowNodeList.ShowPropertyType + "," + ShowNodeList.OpenType + "," + (ShowNodeList.ShowChildNum ? "true" : "false") + ","
                     + ShowNodeList.CssName + "," + ShowNodeList.CurrentNodeCss
                     + ")}";
-                pageContent.Tag = pageContent.Text;
-                pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Tag = label_0.Text;
+                label_0.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
             ShowNodeList.Dispose();
         }
         private void ShowChildNode_LinkLabel_Click(object sender, EventArgs e)
         {
-            Label pageContent = (Label)((LinkLabel)sender).Tag;
+            Label label_0 = (Label)((LinkLabel)sender).Tag;
 
             OtherCommonLabel.ShowChildNode ShowChildNode = new OtherCommonLabel.ShowChildNode();
             ShowChildNode.ShowDialog();
             if (ShowChildNode.DialogResult == DialogResult.OK)
             {
-                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 // The argument order differs from ShowNodeList: Cols is fifth, and there is no
                 // Depth.
-                pageContent.Text = "{$ShowChildNode(" + ShowChildNode.theNodeID + "," + ShowChildNode.ItemNum + "," +
+                label_0.Text = "{$ShowChildNode(" + ShowChildNode.theNodeID + "," + ShowChildNode.ItemNum + "," +
                     ShowChildNode.ShowPropertyType + "," + ShowChildNode.OpenType + "," + ShowChildNode.Cols + "," + (ShowChildNode.ShowChildNum ? "true" : "false") + ","
                     + ShowChildNode.CssName + "," + ShowChildNode.CurrentNodeCss
                     + ")}";
-                pageContent.Tag = pageContent.Text;
-                pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Tag = label_0.Text;
+                label_0.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
             ShowChildNode.Dispose();
         }
 
         private void ShowNodesInfo_LinkLabel_Click(object sender, EventArgs e)
         {
-            Label pageContent = (Label)((LinkLabel)sender).Tag;
+            Label label_0 = (Label)((LinkLabel)sender).Tag;
 
             OtherCommonLabel.ShowNodesInfo ShowNodesInfo = new OtherCommonLabel.ShowNodesInfo();
             ShowNodesInfo.ShowDialog();
             if (ShowNodesInfo.DialogResult == DialogResult.OK)
             {
-                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
                 // Only the ID is substituted. The placeholder body and the closing marker are
                 // copied as they stand.
-                pageContent.Text = "【ShowNodesInfo(" + ShowNodesInfo.iNodeID + ")】自定义内容【/ShowNodesInfo】";
-                pageContent.Tag = pageContent.Text;
-                pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Text = "【ShowNodesInfo(" + ShowNodesInfo.iNodeID + ")】自定义内容【/ShowNodesInfo】";
+                label_0.Tag = label_0.Text;
+                label_0.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
             ShowNodesInfo.Dispose();
         }
 
         private void ShowArticle_LinkLabel_Click(object sender, EventArgs e)
         {
-            Label pageContent = (Label)((LinkLabel)sender).Tag;
+            Label label_0 = (Label)((LinkLabel)sender).Tag;
 
             OtherCommonLabel.ShowArticle ShowArticle = new OtherCommonLabel.ShowArticle();
             ShowArticle.ShowDialog();
             if (ShowArticle.DialogResult == DialogResult.OK)
             {
-                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
-                pageContent.Text = "【ShowArticle(" + ShowArticle.iArticleID + ")】自定义内容【/ShowArticle】";
-                pageContent.Tag = pageContent.Text;
-                pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Text = "【ShowArticle(" + ShowArticle.iArticleID + ")】自定义内容【/ShowArticle】";
+                label_0.Tag = label_0.Text;
+                label_0.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
             ShowArticle.Dispose();
         }
 
         private void ShowPhoto_LinkLabel_Click(object sender, EventArgs e)
         {
-            Label pageContent = (Label)((LinkLabel)sender).Tag;
+            Label label_0 = (Label)((LinkLabel)sender).Tag;
 
             OtherCommonLabel.ShowPhoto ShowPhoto = new OtherCommonLabel.ShowPhoto();
             ShowPhoto.ShowDialog();
             if (ShowPhoto.DialogResult == DialogResult.OK)
             {
-                pageContent.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
-                pageContent.Text = "【ShowPhoto(" + ShowPhoto.iPhotoID + ")】自定义内容【/ShowPhoto】";
-                pageContent.Tag = pageContent.Text;
-                pageContent.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Click -= new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
+                label_0.Text = "【ShowPhoto(" + ShowPhoto.iPhotoID + ")】自定义内容【/ShowPhoto】";
+                label_0.Tag = label_0.Text;
+                label_0.Click += new System.EventHandler(this.OtherCommonLabel_tableLayoutPanel_label_4_i_Click);
             }
             ShowPhoto.Dispose();
         }

@@ -47,41 +47,41 @@ namespace WelraNo
                 label2.Name = "PhotoListLabel_Show_tableLayoutPanel_label_1_" + (TLP.RowCount - 1);
                 label2.Text = p.Value[0];
                 label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-                LinkLabel pageContent = new LinkLabel();
-                pageContent.Name = "PhotoListLabel_Show_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
-                pageContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-                TLP.Controls.Add(pageContent, 3, TLP.RowCount - 1);
-                pageContent.Height = 30;
-                pageContent.Width = 200;
-                pageContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                LinkLabel LinkLabel_label = new LinkLabel();
+                LinkLabel_label.Name = "PhotoListLabel_Show_tableLayoutPanel_label_3_" + (TLP.RowCount - 1);
+                LinkLabel_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                TLP.Controls.Add(LinkLabel_label, 3, TLP.RowCount - 1);
+                LinkLabel_label.Height = 30;
+                LinkLabel_label.Width = 200;
+                LinkLabel_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 // Function tags get a "generate" link instead of a copyable tag. The content cell
                 // stays empty until a dialog fills it in.
                 if (p.Value[0] == "函数式标签")
                 {
                     label2.ForeColor = System.Drawing.Color.Blue;
-                    LinkLabel b_product = new LinkLabel();
-                    b_product.Name = "PhotoListLabel_Show_tableLayoutPanel_label_2_" + (TLP.RowCount - 1);
-                    b_product.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-                    b_product.Text = "生成";
+                    LinkLabel LinkLabel_Button = new LinkLabel();
+                    LinkLabel_Button.Name = "PhotoListLabel_Show_tableLayoutPanel_label_2_" + (TLP.RowCount - 1);
+                    LinkLabel_Button.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                    LinkLabel_Button.Text = "生成";
                     switch (p.Key)
                     {
                         // The case text must match the dictionary key exactly, or the default
                         // branch disables the button.
                         case "{$Photo_DefaultPicUrl(width,height)}":
-                            b_product.Tag = pageContent;
-                            b_product.Click += new EventHandler(this.Photo_DefaultPicUrl_LinkLabel_Click);
+                            LinkLabel_Button.Tag = LinkLabel_label;
+                            LinkLabel_Button.Click += new EventHandler(this.Photo_DefaultPicUrl_LinkLabel_Click);
                             break;
                         default:
-                            b_product.Enabled = false;
+                            LinkLabel_Button.Enabled = false;
                             break;
                     }
-                    TLP.Controls.Add(b_product, 2, TLP.RowCount - 1);
+                    TLP.Controls.Add(LinkLabel_Button, 2, TLP.RowCount - 1);
                 }
                 else
                 {
-                    pageContent.Text = p.Key;
-                    pageContent.Tag = p.Key;
-                    pageContent.Click += new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
+                    LinkLabel_label.Text = p.Key;
+                    LinkLabel_label.Tag = p.Key;
+                    LinkLabel_label.Click += new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
                 }
                 TLP.Controls.Add(label2, 1, TLP.RowCount - 1);
             }
@@ -91,7 +91,7 @@ namespace WelraNo
         /// </summary>
         private void Photo_DefaultPicUrl_LinkLabel_Click(object sender, EventArgs e)
         {
-            Label pageContent = (Label)((LinkLabel)sender).Tag;
+            Label label_0 = (Label)((LinkLabel)sender).Tag;
             // Removing the copy handler before adding it on OK means a repeated generate never
             // attaches it twice; a cancel leaves it as it was. Removing a handler that is not
             // attached does nothing.
@@ -101,10 +101,10 @@ namespace WelraNo
             ShowPicSize.ShowDialog();
             if (ShowPicSize.DialogResult == DialogResult.OK)
             {
-                pageContent.Click -= new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
-                pageContent.Text = "{$Photo_DefaultPicUrl(" + ShowPicSize.width_str + "," + ShowPicSize.height_str + ")}";
-                pageContent.Tag = pageContent.Text;
-                pageContent.Click += new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
+                label_0.Click -= new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
+                label_0.Text = "{$Photo_DefaultPicUrl(" + ShowPicSize.width_str + "," + ShowPicSize.height_str + ")}";
+                label_0.Tag = label_0.Text;
+                label_0.Click += new System.EventHandler(this.PhotoListLabel_Show_tableLayoutPanel_label_3_i_Click);
             }
             ShowPicSize.Dispose();
         }
