@@ -97,7 +97,7 @@ namespace Common
         /// </summary>
         public static long GetTimeStamp(DateTime dateTime)
         {
-            return (dateTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1).Ticks) / 10000000;
+            return (dateTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1).Ticks) / TimeSpan.TicksPerSecond;
         }
 
 
